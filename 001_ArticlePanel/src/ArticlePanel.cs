@@ -10,7 +10,6 @@ using
 FileParser;
 using Base.
 Logger.ArticleLogg;
-using Base.Users;
 using Base.BRANELIA;
 using Base.UserInterface;
 using Base.Security;
@@ -283,13 +282,13 @@ namespace ArticlePanel
                         if (adk_data.lRc != Adk.ADK_S_NODATA)
                         {
 
-                            adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, ref value_str);
+                            adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out value_str);
 
                             if (adk_data.lRc == Adk.ADK_SUCCESS)
                             {
                                 PricelistIds.Add(value_str);
 
-                                adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, ref value_str);
+                                adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out value_str);
 
                                 if (adk_data.lRc == Adk.ADK_SUCCESS)
                                 {
@@ -316,13 +315,13 @@ namespace ArticlePanel
                             while (adk_data.lRc != Adk.ADK_P_EOF && return_result != false)
                             {
                                 //Article och prislista Ids
-                                adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, ref value_str);
+                                adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out value_str);
 
                                 if (adk_data.lRc == Adk.ADK_SUCCESS)
                                 {
                                     PricelistIds.Add(value_str);
 
-                                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, ref value_str);
+                                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out value_str);
 
                                     if (adk_data.lRc == Adk.ADK_SUCCESS)
                                     {
@@ -987,7 +986,7 @@ namespace ArticlePanel
                         //Kolla program typ
                         if (adk_data.lRc == Adk.ADK_SUCCESS)
                         {
-                            adk_data = Adk.AdkGetAdmSize(ref branelia_program, ref branelia_version);
+                            adk_data = Adk.AdkGetAdmSize(out branelia_program, out branelia_version);
                         }
 
                         if (adk_data.lRc == Adk.ADK_SUCCESS)
@@ -1444,8 +1443,11 @@ namespace ArticlePanel
                 // The ErrorRow column holds the file row number as text and is the key into
                 // FailedImportItems.
                 int row_index = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row.Index].Value.ToString());
-                ViewBRANELIAInfoDialog create_customer_dialog = new ViewBRANELIAInfoDialog(FailedImportItems[row_index]);
-                create_customer_dialog.ShowDialog();
+                if (FailedImportItems.ContainsKey(row_index))
+                {
+                    ViewBRANELIAInfoDialog create_customer_dialog = new ViewBRANELIAInfoDialog(FailedImportItems[row_index]);
+                    create_customer_dialog.ShowDialog();
+                }
             }
         }
         /// <summary>
@@ -1522,8 +1524,8 @@ namespace ArticlePanel
 
                 if (adk_data.lRc != Adk.ADK_S_NODATA)
                 {
-                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, ref company_name);
-                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, ref company_id);
+                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out company_name);
+                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out company_id);
                     
                     company_id_list.Add(company_id);
                     company_name_list.Add(company_name);
@@ -1532,8 +1534,8 @@ namespace ArticlePanel
 
                     while (adk_data.lRc != Adk.ADK_P_EOF)
                     {
-                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, ref company_name);
-                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, ref company_id);
+                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out company_name);
+                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out company_id);
 
                         company_id_list.Add(company_id);
                         company_name_list.Add(company_name);
@@ -1676,8 +1678,11 @@ namespace ArticlePanel
         private void ShowErrorRow(int row_index)
         {
             int local_row_index = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row_index].Value.ToString());
-            ViewBRANELIAInfoDialog dialog = new ViewBRANELIAInfoDialog(FailedImportItems[local_row_index]);
-            dialog.ShowDialog();
+            if (FailedImportItems.ContainsKey(local_row_index))
+            {
+                ViewBRANELIAInfoDialog dialog = new ViewBRANELIAInfoDialog(FailedImportItems[local_row_index]);
+                dialog.ShowDialog();
+            }
         }
         /// <summary>
         /// Visar felinforamtionen i ett dialogfönster
@@ -2028,7 +2033,7 @@ namespace ArticlePanel
                     //Kolla program typ
                     if (adk_data.lRc == Adk.ADK_SUCCESS)
                     {
-                        adk_data = Adk.AdkGetAdmSize(ref branelia_program, ref branelia_version);
+                        adk_data = Adk.AdkGetAdmSize(out branelia_program, out branelia_version);
                     }
 
                     if (adk_data.lRc == Adk.ADK_SUCCESS)

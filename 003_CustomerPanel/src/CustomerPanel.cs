@@ -11,7 +11,7 @@ using AdkWrapper;
 using Base.UserInterface.Dialogs;
 using Base.BRANELIA;
 using Base.Data.FileParser;
-using Base.BRANELIA.AdkErrorTranslator;
+using static Base.BRANELIA.AdkErrorTranslator;
 using Base.Logger.CustomerLogg;
 using Base.Security;
 using Base.UserInterface.Dialogs.Customer;
@@ -20,6 +20,11 @@ using ApplicationSettings = Base.Data.Settings.ApplicationSettings;
 
 namespace CustomerPanel
 {
+    public delegate void Show_Article_Registry(string company_path);
+    public delegate void Show_Supplier_Registry(string company_path);
+    public delegate void HidePanel();
+    public delegate void ActivateProgram();
+
     public partial class CustomerPanel : UserControl
     {
         /// <summary>
@@ -859,7 +864,7 @@ namespace CustomerPanel
                         // covers both calls.
                         if (adk_error.lRc == 0)
                         {
-                            adk_error = Adk.AdkGetAdmSize(ref adk_size, ref error_txt);
+                            adk_error = Adk.AdkGetAdmSize(out adk_size, out error_txt);
                         }
 
                         if (adk_error.lRc == 0)
@@ -1291,8 +1296,11 @@ namespace CustomerPanel
                 // not the grid index.
                 int index = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row.Index].Value.ToString());
 
-                ViewBRANELIAInfoDialog dlg = new ViewBRANELIAInfoDialog(FailedImportItems[index]);
-                dlg.ShowDialog();
+                if (FailedImportItems.ContainsKey(index))
+                {
+                    ViewBRANELIAInfoDialog dlg = new ViewBRANELIAInfoDialog(FailedImportItems[index]);
+                    dlg.ShowDialog();
+                }
             }
         }
 
@@ -1467,8 +1475,11 @@ namespace CustomerPanel
         {
             // The row number shown in the grid is the key into FailedImportItems.
             int i = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row_index].Value.ToString());
-            ViewBRANELIAInfoDialog dlg = new ViewBRANELIAInfoDialog(FailedImportItems[i]);
-            dlg.ShowDialog();
+            if (FailedImportItems.ContainsKey(i))
+            {
+                ViewBRANELIAInfoDialog dlg = new ViewBRANELIAInfoDialog(FailedImportItems[i]);
+                dlg.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -1815,7 +1826,7 @@ namespace CustomerPanel
                     string error_txt = "";
                     if (adk_error.lRc == 0)
                     {
-                        adk_error = Adk.AdkGetAdmSize(ref adk_size, ref error_txt);
+                        adk_error = Adk.AdkGetAdmSize(out adk_size, out error_txt);
                     }
 
                     if (adk_error.lRc == 0)

@@ -63,7 +63,8 @@ namespace StartPanel
     private void SettingsButton_Click(object sender, EventArgs e)
     {
       Base.UserInterface.Dialogs.SettingsDialog dialog = new Base.UserInterface.Dialogs.SettingsDialog(AppSettings.FILE.GetValue("BRANELIA_PROGRAM_PATH"));
-      dialog.ShowDialog();
+      if (dialog.ShowDialog() == DialogResult.OK)
+        AppSettings.FILE.SetValue("BRANELIA_PROGRAM_PATH", dialog.SelectedPath);
     }
 
     public void ActivateProgram()

@@ -245,6 +245,7 @@ namespace SupplierPanel
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.Error_GridView.ContextMenuStrip = this.ErrorGridViewMenu;
             this.Error_GridView.DefaultCellStyle = dataGridViewCellStyle2;
             this.Error_GridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Error_GridView.Location = new System.Drawing.Point(3, 374);

@@ -18,10 +18,15 @@ using Base.Logger.SupplierLogg;
 using Base.UserInterface.Dialogs;
 using Base.UserInterface.Dialogs.Supplier;
 using Base.BRANELIA;
-using Base.BRANELIA.AdkErrorTranslator;
+using static Base.BRANELIA.AdkErrorTranslator;
 
 namespace SupplierPanel
 {
+	public delegate void Show_Article_Registry(string company_path);
+	public delegate void Show_Customer_Registry(string company_path);
+	public delegate void HidePanel();
+	public delegate void ActivateProgram();
+
 	public partial class SupplierPanel : System.Windows.Forms.UserControl
 	{
 		/// <summary>
@@ -372,7 +377,7 @@ namespace SupplierPanel
 						// AdkGetAdmSize runs only if the open succeeded. Its result in _program
 						// decides which program-specific fields GetNewSupplierInfo fills.
 						if (_adkerr.lRc == 0)
-                            _adkerr = Adk.AdkGetAdmSize(ref _program, ref _custom_text);
+                            _adkerr = Adk.AdkGetAdmSize(out _program, out _custom_text);
                         
 						if (_adkerr.lRc == 0)
                         {
@@ -894,7 +899,7 @@ namespace SupplierPanel
                     string _custom_text = "";
                     
 					if (_adkerr.lRc == 0)
-                        _adkerr = Adk.AdkGetAdmSize(ref _program, ref _custom_text);
+                        _adkerr = Adk.AdkGetAdmSize(out _program, out _custom_text);
                     
 					if (_adkerr.lRc == 0)
                     {

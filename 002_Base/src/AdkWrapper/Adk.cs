@@ -194,7 +194,11 @@ namespace AdkWrapper
             /// This is the last member, so new orders can be appended after it without shifting the
             /// existing numbers.
             /// </summary>
-            eImpPackageDelNoteNr
+            eImpPackageDelNoteNr,
+            Sort_paxArtId = eArticleNr,
+            Sort_paxPrcLstId = eCodeOfPriceList,
+            BY_NUMBER = eCustomerNr,
+            eSK_KNR = eSupplierNr
         };
 
         /// <summary>
@@ -221,7 +225,10 @@ namespace AdkWrapper
             elDbTable = 1,
             elField = 2,
             elFunction = 3,
-            elProgramPart = 4
+            elProgramPart = 4,
+            Default = elRc,
+            ADK_ERROR_TEXT_LANGUAGE = elRc,
+            ERT_DESCRIPTION_CODE = elRc
         }
 
         // AdkWrapper Constants
@@ -2410,6 +2417,212 @@ namespace AdkWrapper
         }
 
 
+            /************************************************************/
+        /* Names that other parts of the program use for the values */
+        /* above; each one equals an existing value.                */
+        /************************************************************/
+        public const int ADK_SUCCESS = ADKE_OK;
+        public const int ADK_P_EOF = ADKE_EOF;
+        public const int ADK_S_NODATA = ADKE_BOF;
+        public const int ADK_S_MORE = ADKE_NOT_FOUND;
+        public const int ADK_P_ARTIKEL = ADK_DB_ARTICLE;
+        public const int ADK_P_PRC = ADK_DB_CODE_OF_PRICE_LIST;
+        public const int ADK_PRCLST_ID = ADK_CODE_OF_PRICE_LIST_CODE;
+        public const int ADK_PRCLST_NAME = ADK_CODE_OF_PRICE_LIST_TEXT;
+        public const int ADK_ARTICLE_ARTICLENR = ADK_ARTICLE_NUMBER;
+        public const int ADK_SPCSLINE = ADKI_ADMIN2000;
+        public const int ADK_SPCSTRADE = ADKI_ADMIN1000;
+        public const int ADK_SPCSQBSLIGHT = ADKI_ADMIN500;
+        public const int ADK_SPCSQBSCOM = ADKI_FORENING;
+
+        public enum ADK_ERRORS
+        {
+            eADK_OKEY = ADKE_NOT_FOUND,
+            eADK_FIRST_RECORD = ADKE_BOF,
+            eADK_LAST_RECORD = ADKE_EOF
+        }
+
+        public enum SPCSPROGS
+        {
+            ePYS = ADKI_ADMIN2000,
+            eORD = ADKI_ADMIN1000,
+            eREC = ADKI_ADMIN500,
+            eINV = ADKI_FORENING
+        }
+
+        public enum ADK
+        {
+            ADK_FREM = ADKI_ADMIN2000,
+            ADK_INKOP = ADKI_ADMIN1000,
+            ADK_EXPEDIT = ADKI_ADMIN500,
+            ADK_FAKT = ADKI_FORENING,
+            ADK_SUPPLIER = ADK_DB_SUPPLIER
+        }
+
+        public enum BRANELIAProgram
+        {
+            BRANELIAProgram_Multireg = ADKI_ADMIN2000,
+            BRANELIAProode_Enterprise = ADKI_ADMIN1000,
+            BRANELIAProode_Starter = ADKI_ADMIN500,
+            BRANELIAProode_Invoice = ADKI_FORENING
+        }
+
+        public enum ARTICLE
+        {
+            eArticleNr = ADK_ARTICLE_NUMBER,
+            eName = ADK_ARTICLE_NAME,
+            eOtherName = ADK_ARTICLE_NAME_X,
+            eShortName = ADK_ARTICLE_SHORT_NAME,
+            eGroup = ADK_ARTICLE_GROUP,
+            eAccountingCode = ADK_ARTICLE_ACCOUNTING_CODE,
+            eStockGoods = ADK_ARTICLE_STOCK_GOODS,
+            eUnitCode = ADK_ARTICLE_UNIT_CODE,
+            eSortOrder = ADK_ARTICLE_SORT_ORDER,
+            eQuantityInStock = ADK_ARTICLE_QUANTITY_IN_STOCK,
+            eOrderPoint = ADK_ARTICLE_ORDER_POINT,
+            eMinOrder = ADK_ARTICLE_MINIMUM_ORDER,
+            eMaxOrder = ADK_ARTICLE_MAXIMUM_ORDER,
+            eTimeOfDelivery = ADK_ARTICLE_TIME_OF_DELIVERY,
+            ePlaceInStock = ADK_ARTICLE_PLACE_IN_STOCK,
+            eWeight = ADK_ARTICLE_WEIGHT,
+            eVolume = ADK_ARTICLE_VOLUME,
+            eSupplierNr = ADK_ARTICLE_SUPPLIER_NUMBER,
+            eNa = ADK_ARTICLE_NOTE_OF_OUTSTANDING_ARTICLES,
+            eOriginCountry = ADK_ARTICLE_LAND_OF_ORIGIN,
+            eExpCode = ADK_ARTICLE_EXPORT_CODE,
+            eRemark1 = ADK_ARTICLE_REMARK1,
+            eRemark2 = ADK_ARTICLE_REMARK2,
+            eDocumentPath = ADK_ARTICLE_DOCUMENT_PATH,
+            eClosingFlag = ADK_ARTICLE_CLOSING_FLAG,
+            ePurchaseCost = ADK_ARTICLE_ESTIMATED_PURCHASE_PRICE,
+            eFreight = ADK_ARTICLE_ESTIMATED_CARGO_FEE,
+            eOtherCost = ADK_ARTICLE_ESTIMATED_OTHER,
+            ePricelistCodeId = ADK_ARTICLE_PRICE_LIST,
+            ePrice = ADK_ARTICLE_PRICE,
+            eEanCode = ADK_ARTICLE_BAR_CODE,
+            eEanType = ADK_ARTICLE_BAR_CODE_TYPE,
+            eType = ADK_ARTICLE_TYPE,
+            eDefaultForWeb = ADK_ARTICLE_WEBSHOP,
+            eCountryOfOriginCode = ADK_ARTICLE_LAND_OF_ORIGIN_CODE
+        }
+
+        public enum ADK_ATRCUSTOMER
+        {
+            ADK_CUS_ADDRESS_TO_BOOKING = ADK_CUSTOMER_ADDRESS_TO_BOOKING,
+            ADK_CUS_BGIRO = ADK_CUSTOMER_BGIRO,
+            ADK_CUS_BUILDSERVICE = ADK_CUSTOMER_BUILDSERVICE,
+            ADK_CUS_CARGO_FEE = ADK_CUSTOMER_CARGO_FEE,
+            ADK_CUS_CATEGORY = ADK_CUSTOMER_CATEGORY,
+            ADK_CUS_CITY = ADK_CUSTOMER_CITY,
+            ADK_CUS_CODE_OF_COUNTRY = ADK_CUSTOMER_CODE_OF_COUNTRY,
+            ADK_CUS_CODE_OF_CURRENCY = ADK_CUSTOMER_CODE_OF_CURRENCY,
+            ADK_CUS_CODE_OF_LANGUAGE = ADK_CUSTOMER_CODE_OF_LANGUAGE,
+            ADK_CUS_CODE_OF_TERMS_OF_DELIVERY = ADK_CUSTOMER_CODE_OF_TERMS_OF_DELIVERY,
+            ADK_CUS_CODE_OF_TERMS_OF_PAYMENT = ADK_CUSTOMER_CODE_OF_TERMS_OF_PAYMENT,
+            ADK_CUS_CODE_OF_WAY_OF_DELIVERY = ADK_CUSTOMER_CODE_OF_WAY_OF_DELIVERY,
+            ADK_CUS_COUNTRY = ADK_CUSTOMER_COUNTRY,
+            ADK_CUS_CREDIT_LIMIT = ADK_CUSTOMER_CREDIT_LIMIT,
+            ADK_CUS_DELIVERY_CITY = ADK_CUSTOMER_DELIVERY_CITY,
+            ADK_CUS_DELIVERY_CODE_OF_COUNTRY = ADK_CUSTOMER_DELIVERY_CODE_OF_COUNTRY,
+            ADK_CUS_DELIVERY_COUNTRY = ADK_CUSTOMER_DELIVERY_COUNTRY,
+            ADK_CUS_DELIVERY_EANLOC = ADK_CUSTOMER_DELIVERY_EANLOC,
+            ADK_CUS_DELIVERY_FAX = ADK_CUSTOMER_DELIVERY_FAX,
+            ADK_CUS_DELIVERY_MAILING_ADDRESS = ADK_CUSTOMER_DELIVERY_ADDRESS,
+            ADK_CUS_DELIVERY_MAILING_ADDRESS2 = ADK_CUSTOMER_DELIVERY_ADDRESS2,
+            ADK_CUS_DELIVERY_NAME = ADK_CUSTOMER_DELIVERY_NAME,
+            ADK_CUS_DELIVERY_TELEPHONE = ADK_CUSTOMER_DELIVERY_TELEPHONE,
+            ADK_CUS_DELIVERY_TELEPHONE2 = ADK_CUSTOMER_DELIVERY_TELEPHONE2,
+            ADK_CUS_DELIVERY_TELEPHONE3 = ADK_CUSTOMER_DELIVERY_TELEPHONE3,
+            ADK_CUS_DELIVERY_VISITING_ADDRESS = ADK_CUSTOMER_DELIVERY_VISITING_ADDRESS,
+            ADK_CUS_DELIVERY_ZIPCODE = ADK_CUSTOMER_DELIVERY_ZIPCODE,
+            ADK_CUS_DEMAND_FEE = ADK_CUSTOMER_DEMAND_FEE,
+            ADK_CUS_DISCOUNT_AGREEMENT = ADK_CUSTOMER_DISCOUNT_AGREEMENT,
+            ADK_CUS_DISPATCHER = ADK_CUSTOMER_DISPATCHER,
+            ADK_CUS_DISPATCH_FEE = ADK_CUSTOMER_DISPATCH_FEE,
+            ADK_CUS_DISTRICT = ADK_CUSTOMER_DISTRICT,
+            ADK_CUS_DOCUMENT_PATH = ADK_CUSTOMER_DOCUMENT_PATH,
+            ADK_CUS_EANLOC = ADK_CUSTOMER_EANLOC,
+            ADK_CUS_EMAIL = ADK_CUSTOMER_EMAIL,
+            ADK_CUS_EU_CUSTOMER = ADK_CUSTOMER_EU_CUSTOMER,
+            ADK_CUS_EXPORT = ADK_CUSTOMER_EXPORT,
+            ADK_CUS_FAX = ADK_CUSTOMER_FAX,
+            ADK_CUS_FIRST_NAME = ADK_CUSTOMER_FIRST_NAME,
+            ADK_CUS_INTEREST_INVOICE = ADK_CUSTOMER_INTEREST_INVOICE,
+            ADK_CUS_INVOICE_DISCOUNT = ADK_CUSTOMER_INVOICE_DISCOUNT,
+            ADK_CUS_MAILING_ADDRESS = ADK_CUSTOMER_MAILING_ADDRESS,
+            ADK_CUS_MAILING_ADDRESS2 = ADK_CUSTOMER_MAILING_ADDRESS2,
+            ADK_CUS_MEMBER = ADK_CUSTOMER_MEMBER,
+            ADK_CUS_NAME = ADK_CUSTOMER_NAME,
+            ADK_CUS_NOTE_OF_OUTSTANDING_ORDERS = ADK_CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS,
+            ADK_CUS_NUMBER = ADK_CUSTOMER_NUMBER,
+            ADK_CUS_ORGANISATION_NUMBER = ADK_CUSTOMER_ORGANISATION_NUMBER,
+            ADK_CUS_PGIRO = ADK_CUSTOMER_PGIRO,
+            ADK_CUS_PRICE_LIST = ADK_CUSTOMER_PRICE_LIST,
+            ADK_CUS_REFERENCE = ADK_CUSTOMER_REFERENCE,
+            ADK_CUS_REMARK1 = ADK_CUSTOMER_REMARK1,
+            ADK_CUS_REMARK2 = ADK_CUSTOMER_REMARK2,
+            ADK_CUS_REMINDER = ADK_CUSTOMER_REMINDER,
+            ADK_CUS_ROW_DISCOUNT = ADK_CUSTOMER_ROW_DISCOUNT,
+            ADK_CUS_SELLER = ADK_CUSTOMER_SELLER,
+            ADK_CUS_SHORT_NAME = ADK_CUSTOMER_SHORT_NAME,
+            ADK_CUS_SORT_ORDER = ADK_CUSTOMER_SORT_ORDER,
+            ADK_CUS_SUMMARY_INVOICE = ADK_CUSTOMER_SUMMARY_INVOICE,
+            ADK_CUS_TELEPHONE = ADK_CUSTOMER_TELEPHONE,
+            ADK_CUS_TELEPHONE2 = ADK_CUSTOMER_TELEPHONE2,
+            ADK_CUS_TELEPHONE3 = ADK_CUSTOMER_TELEPHONE3,
+            ADK_CUS_VAT_NUMBER = ADK_CUSTOMER_VAT_NUMBER,
+            ADK_CUS_VISITING_ADDRESS = ADK_CUSTOMER_VISITING_ADDRESS,
+            ADK_CUS_ZIPCODE = ADK_CUSTOMER_ZIPCODE
+        }
+
+        public static class ADK_ARG_SUPPLIER
+        {
+            public const int ADK_SUPPLIER_ABROT = Adk.ADK_SUPPLIER_PAYMENT_ABROAD;
+            public const int ADK_SUPPLIER_ALT_FAX = Adk.ADK_SUPPLIER_FAX;
+            public const int ADK_SUPPLIER_ALT_TELEPHONE2 = Adk.ADK_SUPPLIER_TELEPHONE2;
+            public const int ADK_SUPPLIER_BGIRO = Adk.ADK_SUPPLIER_BGIRO;
+            public const int ADK_SUPPLIER_BG_AVIFEECODEUTLAND = Adk.ADK_SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD;
+            public const int ADK_SUPPLIER_BG_BANKADDRESS = Adk.ADK_SUPPLIER_ADDRESS_OF_BANK;
+            public const int ADK_SUPPLIER_BG_BANKCODE = Adk.ADK_SUPPLIER_CODE_OF_BANK;
+            public const int ADK_SUPPLIER_BG_BANKCOUNTRY = Adk.ADK_SUPPLIER_CITY_OF_BANK;
+            public const int ADK_SUPPLIER_BG_BANKNAME = Adk.ADK_SUPPLIER_NAME_OF_BANK;
+            public const int ADK_SUPPLIER_BG_BANKZIP = Adk.ADK_SUPPLIER_ZIPCODE_OF_BANK;
+            public const int ADK_SUPPLIER_BG_BIC = Adk.ADK_SUPPLIER_SWIFT_ADDRESS;
+            public const int ADK_SUPPLIER_BG_CENTRALBANKCODE = Adk.ADK_SUPPLIER_CODE_OF_CENTRAL_BANK;
+            public const int ADK_SUPPLIER_BG_RECEIVERNO = Adk.ADK_SUPPLIER_RECIEVER_NUMBER_OF_BANK;
+            public const int ADK_SUPPLIER_CITY = Adk.ADK_SUPPLIER_CITY;
+            public const int ADK_SUPPLIER_CONDITIONS_OF_DELIVERY = Adk.ADK_SUPPLIER_CODE_OF_TERMS_OF_DELIVERY;
+            public const int ADK_SUPPLIER_COUNTRY = Adk.ADK_SUPPLIER_COUNTRY;
+            public const int ADK_SUPPLIER_COUNTRY_CODE = Adk.ADK_SUPPLIER_CODE_OF_COUNTRY;
+            public const int ADK_SUPPLIER_CREDIT_LIMIT = Adk.ADK_SUPPLIER_CREDIT_LIMIT;
+            public const int ADK_SUPPLIER_CURRENCY = Adk.ADK_SUPPLIER_CODE_OF_CURRENCY;
+            public const int ADK_SUPPLIER_CURRENCY_ACCOUNT = Adk.ADK_SUPPLIER_CURRENCY_ACCOUNT;
+            public const int ADK_SUPPLIER_DOCUMENT = Adk.ADK_SUPPLIER_DOCUMENT;
+            public const int ADK_SUPPLIER_EANLOC = Adk.ADK_SUPPLIER_EANLOC;
+            public const int ADK_SUPPLIER_EMAIL = Adk.ADK_SUPPLIER_EMAIL;
+            public const int ADK_SUPPLIER_EU_PAYMENT = Adk.ADK_SUPPLIER_EU_PAYMENT_SEK_EUR;
+            public const int ADK_SUPPLIER_LANGUAGE = Adk.ADK_SUPPLIER_CODE_OF_LANGUAGE;
+            public const int ADK_SUPPLIER_MAILING_ADDRESS = Adk.ADK_SUPPLIER_MAILING_ADDRESS;
+            public const int ADK_SUPPLIER_MAILING_ADDRESS2 = Adk.ADK_SUPPLIER_MAILING_ADDRESS2;
+            public const int ADK_SUPPLIER_NAME = Adk.ADK_SUPPLIER_NAME;
+            public const int ADK_SUPPLIER_NUMBER = Adk.ADK_SUPPLIER_NUMBER;
+            public const int ADK_SUPPLIER_OCR_SUPPLIER = Adk.ADK_SUPPLIER_OCR_SUPPLIER;
+            public const int ADK_SUPPLIER_ORG_NO = Adk.ADK_SUPPLIER_ORGANISATION_NUMBER;
+            public const int ADK_SUPPLIER_OUR_CUSTOMER_NUMBER = Adk.ADK_SUPPLIER_OUR_CUSTOMER_NUMBER;
+            public const int ADK_SUPPLIER_OUR_REFERENCE = Adk.ADK_SUPPLIER_OUR_REFERENCE;
+            public const int ADK_SUPPLIER_PAYMENT_TERMS = Adk.ADK_SUPPLIER_CODE_OF_TERMS_OF_PAYMENT;
+            public const int ADK_SUPPLIER_PGIRO = Adk.ADK_SUPPLIER_PGIRO;
+            public const int ADK_SUPPLIER_REFERENCE = Adk.ADK_SUPPLIER_REFERENCE;
+            public const int ADK_SUPPLIER_REMARK1 = Adk.ADK_SUPPLIER_REMARK1;
+            public const int ADK_SUPPLIER_REMARK2 = Adk.ADK_SUPPLIER_REMARK2;
+            public const int ADK_SUPPLIER_SHORT_NAME = Adk.ADK_SUPPLIER_SHORT_NAME;
+            public const int ADK_SUPPLIER_SORT_ORDER = Adk.ADK_SUPPLIER_SORT_ORDER;
+            public const int ADK_SUPPLIER_TELEPHONE = Adk.ADK_SUPPLIER_TELEPHONE;
+            public const int ADK_SUPPLIER_VISITING_ADDRESS = Adk.ADK_SUPPLIER_VISITING_ADDRESS;
+            public const int ADK_SUPPLIER_WAY_DELIVERY = Adk.ADK_SUPPLIER_CODE_OF_WAY_OF_DELIVERY;
+            public const int ADK_SUPPLIER_WWW = Adk.ADK_SUPPLIER_WWW;
+            public const int ADK_SUPPLIER_ZIPCODE = Adk.ADK_SUPPLIER_ZIPCODE;
+        }
     }
 
 }

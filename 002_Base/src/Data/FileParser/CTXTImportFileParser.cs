@@ -5,7 +5,15 @@ namespace Base.Data.FileParser {
     public enum TXTImportFileParserGetRowResult {
         OK = 0,
         EOF = 1,
-        FAILED = 2
+        FAILED = 2,
+        END = EOF,
+        INVALID_LENGTH = FAILED,
+        NO_CORRUPTED_ROWS = OK,
+        END_OF_FILE = EOF,
+        CORRUPTED_ROW = FAILED,
+        ROW_OK = OK,
+        PARSER_IS_EOF = EOF,
+        ROW_BAD = FAILED
     }
 
     /// <summary>

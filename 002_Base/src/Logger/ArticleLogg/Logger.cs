@@ -28,6 +28,17 @@ namespace Base.Logger.ArticleLogg
         /// </summary>
         public const int LoggAll = 0x1FF;
 
+        // The names this part's panel uses for the bits above.
+        public const int LOGG_INTERNAL_NORMAL = LoggInternalMsg;
+        public const int LOGG_INTERNAL_WARNING = LoggInternalWarning;
+        public const int LOGG_INTERNAL_ERROR = LoggInternalError;
+        public const int LOGG_NORMAL = LoggExternalMsg;
+        public const int LOGG_WARNING = LoggExternalWarning;
+        public const int LOGG_ERROR = LoggExternalError;
+        public const int LOGG_BRANELIA_NORMAL = LoggBRANELIAMsg;
+        public const int LOGG_BRANELIA_WARNING = LoggBRANELIAWarning;
+        public const int LOGG_BRANELIA_ERROR = LoggBRANELIAError;
+
 		//Public data members
 		public static ILogger LOGG = new ILogger ();
         

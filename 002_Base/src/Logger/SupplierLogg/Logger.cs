@@ -28,6 +28,17 @@ namespace Base.Logger.SupplierLogg
         /// </summary>
         public const int LoggAll = 0x1FF;
 
+        // The names this part's panel uses for the bits above.
+        public const int LOGG_INFORMATION = LoggInternalMsg;
+        public const int LOGG_WARNING = LoggInternalWarning;
+        public const int LOGG_ERROR = LoggInternalError;
+        public const int LOGG_BRANELIA_INFORMATION = LoggExternalMsg;
+        public const int LOGG_BRANELIA_WARNING = LoggExternalWarning;
+        public const int LOGG_IMPORT_RESULT_ERROR = LoggExternalError;
+        public const int LOGG_BRANELIA_ERROR = LoggBRANELIAMsg;
+        public const int LOGG_BRANELIA_ERROR_WARNING = LoggBRANELIAWarning;
+        public const int LOGG_IMPORT_RESULT_WARNING = LoggBRANELIAError;
+
 
 		//Public data members
 		public static ILogger LOGG = new ILogger ();

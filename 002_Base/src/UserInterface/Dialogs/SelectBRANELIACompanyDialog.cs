@@ -1,9 +1,9 @@
 using System.IO;
 using System.Windows.Forms;
 using AdkWrapper;
-using Base.Data.Settings;
+using ApplicationSettings = Base.Data.Settings.ApplicationSettings;
 using Base.BRANELIA;
-using Base.BRANELIA.AdkErrorTranslator;
+using static Base.BRANELIA.AdkErrorTranslator;
 
 namespace Base.UserInterface.Dialogs
 {

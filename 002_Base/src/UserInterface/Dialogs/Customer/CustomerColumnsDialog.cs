@@ -3,9 +3,8 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using Base.Data.Settings;
-using Base.Data.Settings.CustomerSettings;
-using Base.Data.Settings.ApplicationSettings;
-using Base.Data.ApplicationData;
+using CustomerSettings = Base.Data.Settings.CustomerSettings;
+using ApplicationSettings = Base.Data.Settings.ApplicationSettings;
 
 using Base.Data.FileParser;
 

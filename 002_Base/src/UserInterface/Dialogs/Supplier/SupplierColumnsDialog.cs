@@ -6,6 +6,8 @@ using System.IO;
 using System.Windows.Forms;
 using Base.Data.Settings;
 using Base.Data.FileParser;
+using ApplicationSettings = Base.Data.Settings.ApplicationSettings;
+using SupplierSettings = Base.Data.Settings.SupplierSettings;
  
 
 namespace Base.UserInterface.Dialogs.Supplier
