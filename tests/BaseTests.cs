@@ -4,6 +4,7 @@ using Base.BRANELIA;
 using Base.Data.FileParser;
 using Base.Data.Settings;
 using Base.Security;
+using Base.UserInterface.Dialogs;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -61,6 +62,20 @@ namespace RegisterAdmin.Tests
         {
             var error = new Adk.ADK_ERROR { lRc = Adk.ADKE_NOT_FOUND };
             Assert.Equal("Ingen träff på angivet sökvärde.", AdkErrorTranslator.ErrorTranslator.Translate(error, Adk.ADK_ERROR_TEXT_TYPE.ERT_DESCRIPTION_CODE));
+        }
+    
+        [Fact]
+        public void CompanyLookupNamesTheSampleCompanyAndSkipsOtherFolders()
+        {
+            string dir = TestSupport.NewCompany();
+            var dialog = new SelectBRANELIACompanyDialog(dir);
+            var lookup = typeof(SelectBRANELIACompanyDialog).GetMethod("TryToOpenCompany", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            var found = (string[])lookup.Invoke(dialog, new object[] { Path.Combine(dir, "Exempelforetag"), dir });
+            var other = (string[])lookup.Invoke(dialog, new object[] { dir, dir });
+
+            Assert.Equal(new[] { "SUCCESS", "Exempelföretaget AB" }, new[] { found[0], found[2] });
+            Assert.Equal(new[] { "FAILED", "" }, new[] { other[0], other[2] });
         }
     }
 }
