@@ -26,7 +26,8 @@ namespace RegisterAdmin.Tests
 
         /// <summary>
         /// Copies the sample company into a new temporary folder and points the app settings at it
-        /// and at settings files there (the shipped ones). Returns the temporary folder.
+        /// and at settings files there (the shipped ones), joined with a backslash as the program
+        /// joins them. Returns the temporary folder.
         /// </summary>
         public static string NewCompany()
         {
@@ -38,12 +39,12 @@ namespace RegisterAdmin.Tests
             foreach (string n in new[] { "article", "customer", "supplier" })
             {
                 File.Copy(Path.Combine(Root, "004_BRANELIAImport", n + "_settings.xml"), Path.Combine(dir, n + "_settings.xml"));
-                AppSettings.FILE.SetValue(n.ToUpper() + "_SETTINGS_FILE", Path.Combine(dir, n + "_settings.xml"));
+                AppSettings.FILE.SetValue(n.ToUpper() + "_SETTINGS_FILE", dir + "\\" + n + "_settings.xml");
             }
             AppSettings.FILE.SetValue("APP_SERIAL_NR", "");
             AppSettings.FILE.SetValue("BRANELIA_PROGRAM_PATH", dir);
             AppSettings.FILE.SetValue("BRANELIA_COMPANY_PATH", dir);
-            AppSettings.FILE.SetValue("BRANELIA_SELECTED_COMPANY_PATH", company);
+            AppSettings.FILE.SetValue("BRANELIA_SELECTED_COMPANY_PATH", dir + "\\Exempelforetag");
             AppSettings.FILE.SetValue("BRANELIA_SELECTED_COMPANY_NAME", "Exempelföretaget AB");
             AppSettings.FILE.SaveData(Path.Combine(dir, "app_settings.xml"));
             return dir;
@@ -53,6 +54,7 @@ namespace RegisterAdmin.Tests
         /// Answers, in order, the modal dialogs that open while action runs, and returns their
         /// titles. An answer is the text of the button to press; "=path" types path into a file
         /// dialog and presses Save or Open; an Action&lt;Form&gt; does what it likes with the dialog.
+        /// A dialog that opens when no answer is left is closed and its title listed after "!".
         /// </summary>
         public static List<string> Answering(Action action, params object[] answers)
         {
@@ -62,24 +64,33 @@ namespace RegisterAdmin.Tests
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (dialog == null || queue.Count == 0)
+                if (dialog == null)
                     return;
+                if (queue.Count == 0)
+                {
+                    titles.Add("!" + dialog.Text);
+                    dialog.Close();
+                    return;
+                }
                 object answer = queue.Peek();
                 string text = answer as string;
+                Action act = null;
                 if (text != null && text.StartsWith("="))
                 {
-                    FindAll<ComboBox>(dialog).First().Text = text.Substring(1);
+                    string path = text.Substring(1);
                     text = FindAll<Button>(dialog).Any(b => b.Text == "Save") ? "Save" : "Open";
+                    // The file name box is the one that can be typed in.
+                    ComboBox box = FindAll<ComboBox>(dialog).First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    act = () => box.Text = path;
                 }
-                Button button = text == null ? null : FindAll<Button>(dialog).FirstOrDefault(b => b.Text == text && b.Enabled);
+                Button button = text == null ? null : FindAll<Button>(dialog).FirstOrDefault(b => b.Text == text && b.Enabled && b.Visible);
                 if (text != null && button == null)
                     return;
                 queue.Dequeue();
                 titles.Add(dialog.Text);
-                if (button != null)
-                    button.PerformClick();
-                else
-                    ((Action<Form>)answer)(dialog);
+                // Pressed from the message loop rather than from this handler, so a dialog that
+                // the press opens is answered by later ticks.
+                dialog.BeginInvoke(button == null ? (Action)(() => ((Action<Form>)answer)(dialog)) : () => { act?.Invoke(); button.PerformClick(); });
             };
             timer.Start();
             try { action(); }
