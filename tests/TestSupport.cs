@@ -54,19 +54,21 @@ namespace RegisterAdmin.Tests
         /// Answers, in order, the modal dialogs that open while action runs, and returns their
         /// titles. An answer is the text of the button to press; "=path" types path into a file
         /// dialog and presses Save or Open; an Action&lt;Form&gt; does what it likes with the dialog.
-        /// A dialog that opens when no answer is left is closed and its title listed after "!".
+        /// A dialog that opens when no answer is left, or that the next answer does not fit for 20
+        /// seconds, is closed and its title listed after "!".
         /// </summary>
         public static List<string> Answering(Action action, params object[] answers)
         {
             var titles = new List<string>();
             var queue = new Queue<object>(answers);
             var timer = new Timer { Interval = 50 };
+            DateTime answered = DateTime.Now;
             timer.Tick += (s, e) =>
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (dialog == null)
                     return;
-                if (queue.Count == 0)
+                if (queue.Count == 0 || DateTime.Now - answered > TimeSpan.FromSeconds(20))
                 {
                     titles.Add("!" + dialog.Text);
                     dialog.Close();
@@ -87,6 +89,7 @@ namespace RegisterAdmin.Tests
                 if (text != null && button == null)
                     return;
                 queue.Dequeue();
+                answered = DateTime.Now;
                 titles.Add(dialog.Text);
                 // Pressed from the message loop rather than from this handler, so a dialog that
                 // the press opens is answered by later ticks.

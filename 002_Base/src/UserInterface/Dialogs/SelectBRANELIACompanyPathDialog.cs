@@ -15,9 +15,12 @@ namespace Base.UserInterface.Dialogs
             set { m_Dialog.Description = value; }
         }
 
+        /// <summary>
+        /// Handed back with backslashes, as the callers join and split paths (Mono's dialog gives slashes).
+        /// </summary>
         public string SelectedPath
         {
-            get { return m_Dialog.SelectedPath; }
+            get { return m_Dialog.SelectedPath.Replace('/', '\\'); }
             set { m_Dialog.SelectedPath = value; }
         }
 
