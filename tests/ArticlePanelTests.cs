@@ -160,8 +160,7 @@ namespace RegisterAdmin.Tests
                 }),
                 "Spara och gå till datafältkopplingar", "Avbryt");
 
-            var saved = new ISettings();
-            saved.LoadData(SettingsFile);
+            var saved = TestSupport.Load(SettingsFile);
             Assert.Equal(new[] { "Nr", "Benämning", "Extra" }, saved.GetColumnNames());
             Assert.Equal("\t", saved.GetValue("FileParserDivider"));
             Assert.Equal("Nr", saved.GetValue("ARTICLE_NUMBER"));
@@ -178,8 +177,7 @@ namespace RegisterAdmin.Tests
                 "Radera alla kopplingar", "Ja", "Ok");
 
             Assert.Equal(new[] { "Baspris", "Kampanjpris" }, prices);
-            var saved = new ISettings();
-            saved.LoadData(SettingsFile);
+            var saved = TestSupport.Load(SettingsFile);
             Assert.Equal("--- Skriv inte till detta fält ---", saved.GetValue("ARTICLE_NUMBER"));
             Assert.Equal("--- Skriv inte till detta fält ---", saved.GetValue("ARTICLE_PRICE_A"));
         }

@@ -62,12 +62,7 @@ namespace RegisterAdmin.Tests
 
         ToolStripItem GridMenu(string text) => Grid.ContextMenuStrip.Items.Cast<ToolStripItem>().First(i => i.Text == text);
 
-        ISettings Saved()
-        {
-            var saved = new ISettings();
-            saved.LoadData(SettingsFile);
-            return saved;
-        }
+        ISettings Saved() => TestSupport.Load(SettingsFile);
 
         [Fact]
         public void ColumnNamesAreFetchedEditedAndSavedBeforeTheFieldMapping()

@@ -69,12 +69,7 @@ namespace RegisterAdmin.Tests
             return f => TestSupport.Menu(TestSupport.Find<UserControl>(f, panel), text).PerformClick();
         }
 
-        static ISettings Saved()
-        {
-            var saved = new ISettings();
-            saved.LoadData(Beside);
-            return saved;
-        }
+        static ISettings Saved() => TestSupport.Load(Beside);
 
         [Fact]
         public void FirstRunWritesTheDefaultsAndTheChosenPathBesideTheProgramAndLaterRunsKeepThem()

@@ -61,12 +61,7 @@ namespace RegisterAdmin.Tests
 
         DataGridView Grid => TestSupport.Find<DataGridView>(Panel, "Error_GridView");
 
-        static ISettings Saved(string file)
-        {
-            var settings = new ISettings();
-            settings.LoadData(file);
-            return settings;
-        }
+        static ISettings Saved(string file) => TestSupport.Load(file);
 
         void Press(string button) => TestSupport.Find<Button>(Panel, button).PerformClick();
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Base.Data.Settings;
 using Xunit;
 using AppSettings = Base.Data.Settings.ApplicationSettings.AppSettings;
 
@@ -100,6 +101,16 @@ namespace RegisterAdmin.Tests
             finally { timer.Stop(); timer.Dispose(); }
             Assert.Empty(queue);
             return titles;
+        }
+
+        /// <summary>
+        /// Reads a settings file as the program does.
+        /// </summary>
+        public static ISettings Load(string file)
+        {
+            var settings = new ISettings();
+            settings.LoadData(file);
+            return settings;
         }
 
         public static IEnumerable<T> FindAll<T>(Control parent) where T : Control
