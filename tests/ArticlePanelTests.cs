@@ -17,14 +17,11 @@ namespace RegisterAdmin.Tests
 
         static ArticlePanel.ArticlePanel NewPanel()
         {
-            var form = new Form();
-            var panel = new ArticlePanel.ArticlePanel { Dock = DockStyle.Fill };
-            form.Controls.Add(panel);
+            var panel = TestSupport.Host(new ArticlePanel.ArticlePanel());
             panel.OnHidePanel += () => Raised += "Tillbaka;";
             panel.OnActivateProgram += () => Raised += "Aktivera;";
             panel.OnShowCustomerRegistry += path => Raised += "Kunder " + path + ";";
             panel.OnShowSupplierRegistry += path => Raised += "Leverantörer " + path + ";";
-            form.Show();
             return panel;
         }
 
@@ -108,10 +105,7 @@ namespace RegisterAdmin.Tests
         {
             Import();
             string file = Path.Combine(Dir, "export.skv");
-            var tabs = TestSupport.Find<TabControl>(Panel, "TopTabControl");
-            tabs.SelectedIndex = 1;
-            TestSupport.Answering(() => TestSupport.Find<Button>(Panel, "StartExportButton").PerformClick(), "=" + file);
-            tabs.SelectedIndex = 0;
+            TestSupport.Export(Panel, file);
 
             Assert.Equal(new[] { "Nr;Namn;Pris", "100;Skruv;", "200;Mutter;" }, File.ReadAllLines(file));
         }

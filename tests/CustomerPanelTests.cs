@@ -15,16 +15,13 @@ namespace RegisterAdmin.Tests
 
         static CustomerPanel.CustomerPanel NewPanel()
         {
-            var form = new Form();
-            var panel = new CustomerPanel.CustomerPanel { Dock = DockStyle.Fill };
-            form.Controls.Add(panel);
+            var panel = TestSupport.Host(new CustomerPanel.CustomerPanel());
             panel.OnHidePanel += () => Raised += "Tillbaka;";
             panel.OnActivateProgram += () => Raised += "Aktivera;";
             panel.OnShowArticleRegistry += path => Raised += "Artiklar " + path + ";";
             panel.OnShowSupplierRegistry += path => Raised += "Leverantörer " + path + ";";
             // Avsluta closes the form the panel sits on; the form stays for the other tests.
-            form.FormClosing += (s, e) => { Raised += "Stäng;"; e.Cancel = true; };
-            form.Show();
+            panel.FindForm().FormClosing += (s, e) => { Raised += "Stäng;"; e.Cancel = true; };
             return panel;
         }
 
@@ -126,10 +123,7 @@ namespace RegisterAdmin.Tests
         {
             AddCustomers("0=2\t1=Två", "0=1\t1=Ett");
             string file = Path.Combine(Dir, "export.skv");
-            var tabs = TestSupport.Find<TabControl>(Panel, "TopTabControl");
-            tabs.SelectedIndex = 1;
-            TestSupport.Answering(() => TestSupport.Find<Button>(Panel, "StartExportButton").PerformClick(), "=" + file);
-            tabs.SelectedIndex = 0;
+            TestSupport.Export(Panel, file);
 
             Assert.Equal(new[] { "Nr;Namn", "1;Ett", "2;Två" }, File.ReadAllLines(file));
         }

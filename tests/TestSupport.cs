@@ -104,6 +104,29 @@ namespace RegisterAdmin.Tests
         }
 
         /// <summary>
+        /// Puts a panel on a shown form that it fills, as MainApplication holds it.
+        /// </summary>
+        public static T Host<T>(T panel) where T : Control
+        {
+            var form = new Form();
+            panel.Dock = DockStyle.Fill;
+            form.Controls.Add(panel);
+            form.Show();
+            return panel;
+        }
+
+        /// <summary>
+        /// Presses a register's Starta Export on its Exportera tab and saves to file.
+        /// </summary>
+        public static void Export(Control panel, string file)
+        {
+            var tabs = Find<TabControl>(panel, "TopTabControl");
+            tabs.SelectedIndex = 1;
+            Answering(() => Find<Button>(panel, "StartExportButton").PerformClick(), "=" + file);
+            tabs.SelectedIndex = 0;
+        }
+
+        /// <summary>
         /// Reads a settings file as the program does.
         /// </summary>
         public static ISettings Load(string file)
