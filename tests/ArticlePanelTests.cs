@@ -4,7 +4,6 @@ using AdkWrapper;
 using Base.BRANELIA;
 using System.Linq;
 using System.Windows.Forms;
-using Base.Data.Settings;
 using Xunit;
 using AppSettings = Base.Data.Settings.ApplicationSettings.AppSettings;
 
