@@ -44,7 +44,7 @@ namespace RegisterAdmin.Tests
         {
             // Import files are 8-bit text, as the parser reads them.
             File.WriteAllText(Path.Combine(Dir, "artiklar.skv"), "Nr;Namn;Pris\n" + rows, System.Text.Encoding.GetEncoding("ISO-8859-1"));
-            File.WriteAllText(SettingsFile, "<Settings><FileParserDivider Value=\";\" /><PathToImportFile Value=\"" + Dir + "\\artiklar.skv\" />" +
+            File.WriteAllText(SettingsFile, "<Settings><FileParserDivider Value=\";\" /><PathToImportFile Value=\"" + Path.Combine(Dir, "artiklar.skv") + "\" />" +
                 "<ARTICLE_NUMBER Value=\"Nr\" /><ARTICLE_NAME Value=\"" + name_column + "\" /><ColumnNames><Column Value=\"Nr\" /><Column Value=\"Namn\" /><Column Value=\"Pris\" /></ColumnNames></Settings>");
             Panel.Show(true);
         }
@@ -189,8 +189,7 @@ namespace RegisterAdmin.Tests
             Assert.False(Panel.Visible);
             Panel.Show(true);
 
-            // The program finds a settings file's folder by its last backslash.
-            string file = Dir + "\\sparad.xml";
+            string file = Path.Combine(Dir, "sparad.xml");
             string data_file = Path.Combine(Dir, "ny.skv");
             File.WriteAllText(data_file, "Nr;Namn\n");
             var titles = TestSupport.Answering(() =>

@@ -46,7 +46,7 @@ namespace RegisterAdmin.Tests
             Company = Path.Combine(Dir, "Exempelforetag");
             Settings = Path.Combine(Dir, "supplier_settings.xml");
             Write("lev.skv", "Nr;Namn\n10;Alfa\n20;Beta\n");
-            Write("supplier_settings.xml", "<Settings><FileParserDivider Value=\";\" /><PathToImportFile Value=\"" + Dir + "\\lev.skv\" />" +
+            Write("supplier_settings.xml", "<Settings><FileParserDivider Value=\";\" /><PathToImportFile Value=\"" + Path.Combine(Dir, "lev.skv") + "\" />" +
                 "<SUPPLIER_NUMBER Value=\"Nr\" /><SUPPLIER_NAME Value=\"Namn\" /><ColumnNames><Column Value=\"Nr\" /><Column Value=\"Namn\" /></ColumnNames></Settings>");
             Raised.Clear();
             Panel.Show(true);
@@ -179,11 +179,21 @@ namespace RegisterAdmin.Tests
         }
 
         [Fact]
+        public void BrowseTwiceOverAStoredPathWithSlashesChoosesTheLastFile()
+        {
+            string file = Path.Combine(Dir, "tredje.skv");
+            Write("andra.skv", "Nr;Namn\n");
+            Write("tredje.skv", "Nr;Namn\n");
+
+            TestSupport.Answering(() => { Press("BrowseImportFileButton"); Press("BrowseImportFileButton"); }, "=" + Path.Combine(Dir, "andra.skv"), "=" + file);
+
+            Assert.Equal(file, TestSupport.Find<ComboBox>(Panel, "PathImportFile_ComboBox").Text);
+            Assert.Equal(file, Saved(Settings).GetValue("PathToImportFile"));
+        }
+
+        [Fact]
         public void ArchiveMenuChoosesTheFileSavesAndLoadsSettingsChangesCompanyAndExits()
         {
-            // Under Mono, ComboBox.Items.Insert leaves the selection where it was, so a file chosen
-            // while another is selected is not selected; start as a fresh program does, with none.
-            TestSupport.Find<ComboBox>(Panel, "PathImportFile_ComboBox").Items.Clear();
             Write("andra.skv", "Nr;Namn\n");
             Write("hamta.xml", "<Settings><FileParserDivider Value=\";\" /><PathToImportFile Value=\"" + Dir + "\\tredje.skv\" /><ColumnNames /></Settings>");
             AppSettings.FILE.SetValue("BRANELIA_SELECTED_COMPANY_NAME", "Annat AB");

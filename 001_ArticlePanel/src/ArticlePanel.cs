@@ -151,7 +151,7 @@ namespace ArticlePanel
             {
                 // Keeps the folder part of the stored path. Example: C:\data\art.skv gives
                 // C:\data.
-                int lastindex = foldername.LastIndexOf("\\");
+                int lastindex = foldername.LastIndexOfAny(new char[] { '\\', '/' });
                 foldername = foldername.Substring(0, lastindex);
 
                 if (Directory.Exists(foldername))
@@ -1703,7 +1703,7 @@ namespace ArticlePanel
 
             if (foldername != "")
             {
-                int lastindex = foldername.LastIndexOf("\\");
+                int lastindex = foldername.LastIndexOfAny(new char[] { '\\', '/' });
                 foldername = foldername.Substring(0, lastindex);
 
                 if (Directory.Exists(foldername))
@@ -1799,7 +1799,7 @@ namespace ArticlePanel
         {
             string foldername = ApplicationSettings.AppSettings.FILE.GetValue("ARTICLE_SETTINGS_FILE");
 
-            int lastindex = foldername.LastIndexOf("\\");
+            int lastindex = foldername.LastIndexOfAny(new char[] { '\\', '/' });
             foldername = foldername.Substring(0, lastindex);
 
             if (Directory.Exists(foldername))
@@ -1841,7 +1841,7 @@ namespace ArticlePanel
         {
             string default_path = ApplicationSettings.AppSettings.FILE.GetValue("ARTICLE_SETTINGS_FILE");
 
-            int lastindex = default_path.LastIndexOf("\\");
+            int lastindex = default_path.LastIndexOfAny(new char[] { '\\', '/' });
             default_path = default_path.Substring(0, lastindex);
 
             if (Directory.Exists(default_path))
@@ -1963,7 +1963,7 @@ namespace ArticlePanel
 
             if (foldername != "")
             {
-                int lastindex = foldername.LastIndexOf("\\");
+                int lastindex = foldername.LastIndexOfAny(new char[] { '\\', '/' });
                 foldername = foldername.Substring(0, lastindex);
 
                 if (Directory.Exists(foldername))

@@ -116,10 +116,10 @@ namespace CustomerPanel
             string initial_dir = CustomerSettings.FILE.GetValue("PathToImportFile");
             if (initial_dir != "")
             {
-                // The directory is the stored path cut at its last backslash, for example
+                // The directory is the stored path cut at its last backslash or slash, for example
                 // "C:\data\kunder.skv" gives "C:\data". When the stored directory no longer
                 // exists, the dialog starts in the user's documents folder.
-                int last_directory_index = initial_dir.LastIndexOf("\\");
+                int last_directory_index = initial_dir.LastIndexOfAny(new char[] { '\\', '/' });
                 initial_dir = initial_dir.Substring(0, last_directory_index);
                 if (Directory.Exists(initial_dir))
                 {
@@ -1501,7 +1501,7 @@ namespace CustomerPanel
             string initial_dir = CustomerSettings.FILE.GetValue("PathToImportFile");
             if (initial_dir != "")
             {
-                int last_directory_index = initial_dir.LastIndexOf("\\");
+                int last_directory_index = initial_dir.LastIndexOfAny(new char[] { '\\', '/' });
                 initial_dir = initial_dir.Substring(0, last_directory_index);
                 if (Directory.Exists(initial_dir))
                 {
@@ -1597,14 +1597,14 @@ namespace CustomerPanel
         #endregion
 
         /// <summary>
-        /// The settings file path is cut at its last backslash to get the start directory. After
+        /// The settings file path is cut at its last backslash or slash to get the start directory. After
         /// loading, the application setting is pointed at the chosen file so later saves go to it.
         /// </summary>
         private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string initial_dir = ApplicationSettings.AppSettings.FILE.GetValue("CUSTOMER_SETTINGS_FILE");
 
-            int last_directory_index = initial_dir.LastIndexOf("\\");
+            int last_directory_index = initial_dir.LastIndexOfAny(new char[] { '\\', '/' });
             initial_dir = initial_dir.Substring(0, last_directory_index);
             if (Directory.Exists(initial_dir))
             {
@@ -1640,7 +1640,7 @@ namespace CustomerPanel
         {
             string initial_dir = ApplicationSettings.AppSettings.FILE.GetValue("CUSTOMER_SETTINGS_FILE");
 
-            int last_directory_index = initial_dir.LastIndexOf("\\");
+            int last_directory_index = initial_dir.LastIndexOfAny(new char[] { '\\', '/' });
             initial_dir = initial_dir.Substring(0, last_directory_index);
             if (Directory.Exists(initial_dir))
             {
@@ -1753,7 +1753,7 @@ namespace CustomerPanel
             string initial_dir = CustomerSettings.FILE.GetValue("PathToImportFile");
             if (initial_dir != "")
             {
-                int last_directory_index = initial_dir.LastIndexOf("\\");
+                int last_directory_index = initial_dir.LastIndexOfAny(new char[] { '\\', '/' });
                 initial_dir = initial_dir.Substring(0, last_directory_index);
                 if (Directory.Exists(initial_dir))
                 {

@@ -228,7 +228,7 @@ namespace SupplierPanel
             if (_folderName != "")
             {
                 // Ta bort filen ifrån sökvägen
-                int _index = _folderName.LastIndexOf("\\");
+                int _index = _folderName.LastIndexOfAny(new char[] { '\\', '/' });
                 _folderName = _folderName.Substring(0, _index);
 
                 if (Directory.Exists(_folderName) == true)
@@ -820,7 +820,7 @@ namespace SupplierPanel
             if (_folderName != "")
             {
                 // Ta bort filen ifrån sökvägen
-                int _index = _folderName.LastIndexOf("\\");
+                int _index = _folderName.LastIndexOfAny(new char[] { '\\', '/' });
                 _folderName = _folderName.Substring(0, _index);
 
                 if (Directory.Exists(_folderName) == true)
@@ -1191,7 +1191,7 @@ namespace SupplierPanel
             if (_folderName != "")
             {
                 // Ta bort filen ifrån sökvägen
-                int _index = _folderName.LastIndexOf("\\");
+                int _index = _folderName.LastIndexOfAny(new char[] { '\\', '/' });
                 _folderName = _folderName.Substring(0, _index);
 
                 if (Directory.Exists(_folderName) == true)
@@ -1287,7 +1287,7 @@ namespace SupplierPanel
             string _folderName = ApplicationSettings.AppSettings.FILE.GetValue("SUPPLIER_SETTINGS_FILE");
 
             // Ta bort filen ifrån sökvägen
-            int _index = _folderName.LastIndexOf("\\");
+            int _index = _folderName.LastIndexOfAny(new char[] { '\\', '/' });
             _folderName = _folderName.Substring(0, _index);
 
             if (Directory.Exists(_folderName) == true)
@@ -1350,7 +1350,7 @@ namespace SupplierPanel
             string _folderName = ApplicationSettings.AppSettings.FILE.GetValue("SUPPLIER_SETTINGS_FILE");
 
             // Tabort filen ifrån sökvägen
-            int _index = _folderName.LastIndexOf("\\");
+            int _index = _folderName.LastIndexOfAny(new char[] { '\\', '/' });
             _folderName = _folderName.Substring(0, _index);
 
             if (Directory.Exists(_folderName) == true)
@@ -2111,6 +2111,8 @@ namespace SupplierPanel
                 // Setting SelectedIndex raises SelectedIndexChanged, which saves settings unless
                 // they are being loaded.
                 this.PathImportFile_ComboBox.SelectedIndex = 0;
+                // Mono keeps the old selection and text on Insert, so the index above may not change.
+                this.PathImportFile_ComboBox.Text = filename;
             }
         }
 

@@ -158,7 +158,7 @@ namespace Base.UserInterface.Dialogs.Article
 			string str = ArticleSettings.Settings.FILE.GetValue("PathToImportFile");
 			if (str != "")
 			{
-				int i = str.LastIndexOf("\\");
+				int i = str.LastIndexOfAny(new char[] { '\\', '/' });
 				str = str.Substring(0, i);
 				if (Directory.Exists(str))
 				{

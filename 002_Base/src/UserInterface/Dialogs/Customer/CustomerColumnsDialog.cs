@@ -187,7 +187,7 @@ namespace Base.UserInterface.Dialogs.Customer
 			
 			if(Directory != "")
 			{
-				int LastIndexOf = Directory.LastIndexOf("\\");
+				int LastIndexOf = Directory.LastIndexOfAny(new char[] { '\\', '/' });
 				Directory = Directory.Substring(0, LastIndexOf);
 				
 				if(System.IO.Directory.Exists(Directory))

@@ -131,12 +131,12 @@ namespace Base.UserInterface.Dialogs.Supplier
 
     private void BrowseImportFile()
     {
-      // The directory part of the last import path, up to the final backslash, becomes the start
+      // The directory part of the last import path, up to the final backslash or slash, becomes the start
       // folder when that folder still exists.
       string InitialDirectory = SupplierSettings.Settings.FILE.GetValue("PathToImportFile");
       if (InitialDirectory != "")
       {
-        int idx = InitialDirectory.LastIndexOf("\\");
+        int idx = InitialDirectory.LastIndexOfAny(new char[] { '\\', '/' });
         InitialDirectory = InitialDirectory.Substring(0, idx);
         if (Directory.Exists(InitialDirectory))
         {
