@@ -2036,45 +2036,54 @@ namespace AdkWrapper
                                                     Int32 lValue);
 
         /// <summary>
-        /// The string is marshalled as an input copy. Text written by the native side into ppsValue
-        /// does not come back to the caller.
+        /// The buffer is handed over as a pointer to a pointer, the same pattern used for
+        /// AdkGetStr. Text written by the native side, up to iLen bytes, is returned in ppsValue.
         /// </summary>
         [DllImport("Adk.dll", EntryPoint = "_AdkLongToDate@12")]
-        public static extern ADK_ERROR AdkLongToDate(Int32 lValue,
-                                                        string ppsValue,
+        private static extern unsafe ADK_ERROR internalAdkLongToDate(Int32 lValue,
+                                                        byte** ppsValue,
                                                         Int32 iLen);
 
-        /// <summary>
-        /// plValue is passed by value as a plain Int32, so the converted number is not returned
-        /// through it.
-        /// </summary>
-        [DllImport("Adk.dll", EntryPoint = "_AdkDateToLong@8")]
-        public static extern ADK_ERROR AdkDateToLong(string sValue, Int32 plValue);
+        public static unsafe ADK_ERROR AdkLongToDate(Int32 lValue,
+                                                        out string ppsValue,
+                                                        Int32 iLen)
+        {
+            byte* bufferPtr = stackalloc byte[iLen];
+            ADK_ERROR adk_error = internalAdkLongToDate(lValue, &bufferPtr, iLen);
+            ppsValue = BufferToString(bufferPtr, iLen);
+            return (adk_error);
+        }
 
         /// <summary>
-        /// peType is passed by value. The field type written by the native side is not returned
-        /// through this declaration.
+        /// plValue is passed as a pointer, so the converted number is returned through it.
+        /// </summary>
+        [DllImport("Adk.dll", EntryPoint = "_AdkDateToLong@8")]
+        public static extern ADK_ERROR AdkDateToLong(string sValue, out Int32 plValue);
+
+        /// <summary>
+        /// peType is passed as a pointer. The field type written by the native side is returned
+        /// through it.
         /// </summary>
         [DllImport("Adk.dll", EntryPoint = "_AdkGetType@12")]
         public static extern ADK_ERROR AdkGetType(Int32 pData,
                                                         Int32 iFieldId,
-                                                        ADK_FIELD_TYPE peType);
+                                                        out ADK_FIELD_TYPE peType);
 
         /// <summary>
-        /// iLength is passed by value, so the length is not returned through it.
+        /// iLength is passed as a pointer, so the length is returned through it.
         /// </summary>
         [DllImport("Adk.dll", EntryPoint = "_AdkGetLength@12")]
         public static extern ADK_ERROR AdkGetLength(Int32 pData,
                                                         Int32 iFieldId,
-                                                        Int32 iLength);
+                                                        out Int32 iLength);
 
         /// <summary>
-        /// iDec is passed by value, so the decimal count is not returned through it.
+        /// iDec is passed as a pointer, so the decimal count is returned through it.
         /// </summary>
         [DllImport("Adk.dll", EntryPoint = "_AdkGetDecimals@12")]
         public static extern ADK_ERROR AdkGetDecimals(Int32 pData,
                                                         Int32 iFieldId,
-                                                        Int32 iDec);
+                                                        out Int32 iDec);
 
         /*
             If field is writeable pbWrite = TRUE
@@ -2147,14 +2156,25 @@ namespace AdkWrapper
                                                         ADK_SORT_ORDER nSortOrder);
 
         /// <summary>
-        /// ppsValue is an input string copy, so a field name written back by the native side is not
-        /// returned.
+        /// ppsValue is handed over as a pointer to a pointer, so the field name written by the
+        /// native side is returned.
         /// </summary>
         [DllImport("Adk.dll", EntryPoint = "_AdkGetFieldName@16")]
-        public static extern ADK_ERROR AdkGetFieldName(Int32 iDataBaseId,
+        private static extern unsafe ADK_ERROR internalAdkGetFieldName(Int32 iDataBaseId,
                                                         Int32 iFieldId,
-                                                        string ppsValue,
+                                                        byte** ppsValue,
                                                         Int32 iLen);
+
+        public static unsafe ADK_ERROR AdkGetFieldName(Int32 iDataBaseId,
+                                                        Int32 iFieldId,
+                                                        out string ppsValue,
+                                                        Int32 iLen)
+        {
+            byte* bufferPtr = stackalloc byte[iLen];
+            ADK_ERROR adk_error = internalAdkGetFieldName(iDataBaseId, iFieldId, &bufferPtr, iLen);
+            ppsValue = BufferToString(bufferPtr, iLen);
+            return (adk_error);
+        }
 
 
 
@@ -2170,7 +2190,7 @@ namespace AdkWrapper
         /// lLogOn is passed straight through as an Int32. Connection failures from this call fall
         /// in the ADKEGS_FAILED_TO_CONNECT_* range.
         /// </summary>
-        [DllImport("Adk.dll", EntryPoint = "_AdkOpenEx@8")]
+        [DllImport("Adk.dll", EntryPoint = "_AdkOpenEx@12")]
         public static extern ADK_ERROR AdkOpenEx(string pszSystemPath,
                                                 string pszFtgPath,
                                                 Int32 lLogOn);
@@ -2210,12 +2230,25 @@ namespace AdkWrapper
 
 
         /// <summary>
-        /// chBuf is an input string copy, so text written back by the native side is not returned.
+        /// chBuf is handed over as a pointer to a pointer, so text written back by the native side
+        /// is returned.
         /// </summary>
         [DllImport("Adk.dll", EntryPoint = "_AdkGetAdmSizeEx@12")]
-        public static extern ADK_ERROR AdkGetAdmSizeEx(Int32 piAdmSize,
-                                                            string chBuf,
+        private static extern unsafe ADK_ERROR internalAdkGetAdmSizeEx(Int32* piAdmSize,
+                                                            byte** chBuf,
                                                             Int32 iBufSize);
+
+        public static unsafe ADK_ERROR AdkGetAdmSizeEx(out Int32 piAdmSize,
+                                                            out string chBuf,
+                                                            Int32 iBufSize)
+        {
+            Int32 fPtr = 0;
+            byte* bufferPtr = stackalloc byte[iBufSize];
+            ADK_ERROR adk_error = internalAdkGetAdmSizeEx(&fPtr, &bufferPtr, iBufSize);
+            piAdmSize = fPtr;
+            chBuf = BufferToString(bufferPtr, iBufSize);
+            return (adk_error);
+        }
 
         /// <summary>
         /// Reads a text field through a fixed 100-byte stack buffer. The copy always takes all 100
@@ -2414,6 +2447,22 @@ namespace AdkWrapper
             // Assigned whatever lRc says. Callers should test the returned error first.
             strValue = arrayString;
             return (adk_error);
+        }
+
+        private static unsafe string BufferToString(byte* bufferPtr, Int32 iLen)
+        {
+            byte[] arrayByte = new byte[iLen];
+            for (Int32 i = 0; i < iLen; i++)
+            {
+                arrayByte[i] = bufferPtr[i];
+            }
+            String arrayString = Encoding.Default.GetString(arrayByte);
+            Int32 b = arrayString.IndexOf((char)'\0');
+            if (b >= 0)
+            {
+                arrayString = arrayString.Substring(0, b);
+            }
+            return arrayString;
         }
 
 
