@@ -36,7 +36,7 @@ namespace Base.BRANELIA {
         /// <summary>
         /// unset the field
         /// </summary>
-        public bool UnSet { set { m_IsSet = value; if(m_IsSet) m_Value = "";} }
+        public bool UnSet { set { if(value) { m_IsSet = false; m_Value = ""; } } }
         
         /// <summary>
         /// check if field is set
