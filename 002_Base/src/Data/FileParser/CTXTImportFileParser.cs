@@ -127,9 +127,10 @@ namespace Base.Data.FileParser {
             m_LastGetRowResult = TXTImportFileParserGetRowResult.EOF;
             if(this.m_File_Is_Open) {
                 // Rewinding lets the header be reread at any time; the reader's buffer is
-                // discarded only by the seek on the base stream, so following rows restart from
+                // discarded along with the seek on the base stream, so following rows restart from
                 // the top.
                 this.m_StreamReader.BaseStream.Seek(0, SeekOrigin.Begin);
+                this.m_StreamReader.DiscardBufferedData();
                 String str = m_StreamReader.ReadLine();
                 // An empty file makes ReadLine return null and this line throw.
                 m_Header_Array = str.Split(m_Divider);
