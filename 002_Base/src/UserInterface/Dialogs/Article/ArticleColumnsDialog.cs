@@ -209,7 +209,11 @@ namespace Base.UserInterface.Dialogs.Article
 			}
 			// The stored value is the one-character string written by SaveSettings. Convert.ToChar
 			// accepts only a string of exactly one character.
-			FileParser.Divider = Convert.ToChar(ArticleSettings.Settings.FILE.GetValue("FileParserDivider"));
+			string storedDivider = ArticleSettings.Settings.FILE.GetValue("FileParserDivider");
+			if (!string.IsNullOrEmpty(storedDivider))
+			{
+				FileParser.Divider = Convert.ToChar(storedDivider);
+			}
 			// A separator with no case here leaves the combo box selection unchanged. Setting
 			// SelectedItem raises SelectedValueChanged, which maps the name back to the same
 			// character.
