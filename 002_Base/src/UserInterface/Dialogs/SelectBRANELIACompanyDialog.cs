@@ -72,9 +72,17 @@ namespace Base.UserInterface.Dialogs
         /// </summary>
         public void Retrieve_Company_Thread_Func(string company_url, string system_url)
         {
-            // Throws if the folder is missing or unreadable; nothing catches it on this thread,
-            // and the buttons would never be re-enabled.
-            string[] company_folders = Directory.GetDirectories(company_url);
+            // A missing or unreadable folder is treated as empty, so the buttons are still
+            // re-enabled below.
+            string[] company_folders;
+            try
+            {
+                company_folders = Directory.GetDirectories(company_url);
+            }
+            catch (System.Exception)
+            {
+                company_folders = new string[0];
+            }
 
             DataGridViewCompanys.Invoke(new OnClearCompanyList(ClearCompanyList));
             System.Threading.Thread.Sleep(1);
