@@ -187,7 +187,9 @@ namespace Base.UserInterface.Dialogs.Supplier
 
       // The divider is stored as a one-character string by SaveSettings and read back here with
       // Convert.ToChar.
-      FileParser.Divider = Convert.ToChar(SupplierSettings.Settings.FILE.GetValue("FileParserDivider"));
+      string storedDivider = SupplierSettings.Settings.FILE.GetValue("FileParserDivider");
+      if (!string.IsNullOrEmpty(storedDivider))
+        FileParser.Divider = Convert.ToChar(storedDivider);
       // Only the six dividers offered in the combo box are mapped to a name. Any other character
       // leaves the combo box selection as it was, while the parser still uses the stored
       // character.
