@@ -1322,8 +1322,10 @@ namespace ArticlePanel
                 PathImportFile_ComboBox.SelectedItem = ArticleSettings.Settings.FILE.GetValue("PathToImportFile");
             }
 
-            // FileParserDivider must be exactly one character, otherwise Convert.ToChar throws.
-            FileParser.Divider = Convert.ToChar(ArticleSettings.Settings.FILE.GetValue("FileParserDivider"));
+            // A missing FileParserDivider keeps the divider in use; a stored one must be exactly one
+            // character, otherwise Convert.ToChar throws.
+            if (ArticleSettings.Settings.FILE.GetValue("FileParserDivider") != "")
+                FileParser.Divider = Convert.ToChar(ArticleSettings.Settings.FILE.GetValue("FileParserDivider"));
 
             IsLoadingSettings = false;
         }
@@ -2020,7 +2022,8 @@ namespace ArticlePanel
 
                 string[] header = ArticleSettings.Settings.FILE.GetColumnNames();
 
-                FileParser.Divider = Convert.ToChar(ArticleSettings.Settings.FILE.GetValue("FileParserDivider"));
+                if (ArticleSettings.Settings.FILE.GetValue("FileParserDivider") != "")
+                    FileParser.Divider = Convert.ToChar(ArticleSettings.Settings.FILE.GetValue("FileParserDivider"));
 
                 // MappFileColumns assigns every key again, so program exclusions left by an
                 // earlier import don't carry over into the export.

@@ -1180,9 +1180,10 @@ namespace CustomerPanel
                 PathImportFile_ComboBox.SelectedItem = CustomerSettings.FILE.GetValue("PathToImportFile");
             }
             
-            // The divider must be a one-character string. Convert.ToChar throws for an empty or
-            // longer value.
-            FileParser.Divider = Convert.ToChar(CustomerSettings.FILE.GetValue("FileParserDivider"));
+            // A missing divider keeps the one in use. A stored divider must be a one-character
+            // string; Convert.ToChar throws for a longer value.
+            if (CustomerSettings.FILE.GetValue("FileParserDivider") != "")
+                FileParser.Divider = Convert.ToChar(CustomerSettings.FILE.GetValue("FileParserDivider"));
             IsLoadingSettings = false;
         }
 
@@ -1814,7 +1815,8 @@ namespace CustomerPanel
                 string[] header = CustomerSettings.FILE.GetColumnNames();                               
 
                 // Mapp filen
-                FileParser.Divider = Convert.ToChar(CustomerSettings.FILE.GetValue("FileParserDivider"));
+                if (CustomerSettings.FILE.GetValue("FileParserDivider") != "")
+                    FileParser.Divider = Convert.ToChar(CustomerSettings.FILE.GetValue("FileParserDivider"));
 
                 if (MappFileColumns(header))
                 {

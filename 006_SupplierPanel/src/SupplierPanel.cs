@@ -887,7 +887,8 @@ namespace SupplierPanel
 
                 // The divider is reloaded from settings before it is used in the header and rows.
                 // Changes made in the column dialog therefore apply here.
-                this.FileParser.Divider = System.Convert.ToChar(SupplierSettings.Settings.FILE.GetValue("FileParserDivider"));
+                if (SupplierSettings.Settings.FILE.GetValue("FileParserDivider") != "")
+                    this.FileParser.Divider = System.Convert.ToChar(SupplierSettings.Settings.FILE.GetValue("FileParserDivider"));
 
                 // A false result ends the export without connecting and without writing a file.
                 if (this.MappFileColumns(_export_columns) == true)
@@ -1339,8 +1340,10 @@ namespace SupplierPanel
                 this.PathImportFile_ComboBox.SelectedItem = SupplierSettings.Settings.FILE.GetValue("PathToImportFile");
             }
 
-            // Convert.ToChar needs a one-character string. An empty or longer value throws.
-            this.FileParser.Divider = System.Convert.ToChar(SupplierSettings.Settings.FILE.GetValue("FileParserDivider"));
+            // A missing divider keeps the one in use. Convert.ToChar needs a one-character string;
+            // a longer value throws.
+            if (SupplierSettings.Settings.FILE.GetValue("FileParserDivider") != "")
+                this.FileParser.Divider = System.Convert.ToChar(SupplierSettings.Settings.FILE.GetValue("FileParserDivider"));
 
             this.IsLoadingSettings = false;
         }

@@ -252,9 +252,11 @@ namespace Base.UserInterface.Dialogs.Customer
 				ColumnNamesListBox.Items.Add(s);
 			}
 			
-			// Convert.ToChar(string) throws if the stored value is null or not exactly one
-			// character long.
-			FileParser.Divider = Convert.ToChar(CustomerSettings.Settings.FILE.GetValue("FileParserDivider"));
+			// A missing value keeps the default ';'. Convert.ToChar(string) throws if the stored
+			// value is longer than one character.
+			string storedDivider = CustomerSettings.Settings.FILE.GetValue("FileParserDivider");
+			if (!string.IsNullOrEmpty(storedDivider))
+				FileParser.Divider = Convert.ToChar(storedDivider);
 			
 			// These cases must match the item texts in DividerComboBox and the cases in
 			// FileParser_Divider_Changed. A divider outside this set leaves the combo box
