@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using AdkWrapper;
 using Base.BRANELIA;
 using Base.Data.FileParser;
@@ -76,6 +77,27 @@ namespace RegisterAdmin.Tests
 
             Assert.Equal(new[] { "SUCCESS", "Exempelföretaget AB" }, new[] { found[0], found[2] });
             Assert.Equal(new[] { "FAILED", "" }, new[] { other[0], other[2] });
+        }
+
+        [Fact]
+        public void SearchingAMissingFolderFindsNoCompanyAndFreesTheButtons()
+        {
+            var dialog = new SelectBRANELIACompanyDialog(Path.Combine(Path.GetTempPath(), "saknas_" + Path.GetRandomFileName()));
+            dialog.Show();
+            var cancel = TestSupport.Find<Button>(dialog, "ButtonCancel");
+            var titles = TestSupport.Answering(() =>
+            {
+                TestSupport.Find<Button>(dialog, "ButtonSearchCompanyInPath").PerformClick();
+                for (int i = 0; i < 100 && !cancel.Enabled; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+            }, "Ok");
+            dialog.Close();
+
+            Assert.Equal(new[] { "Inga företag hittades" }, titles);
+            Assert.True(cancel.Enabled);
         }
     }
 }

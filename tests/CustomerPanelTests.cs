@@ -129,6 +129,18 @@ namespace RegisterAdmin.Tests
         }
 
         [Fact]
+        public void SettingsWithoutADividerKeepSemikolonAndTheColumnNamesDialogOpens()
+        {
+            File.WriteAllText(SettingsFile, File.ReadAllText(SettingsFile).Replace("<FileParserDivider Value=\";\" />", ""));
+            Panel.Show(true);
+            string file = Path.Combine(Dir, "export.skv");
+            TestSupport.Export(Panel, file);
+
+            Assert.Equal(new[] { "Nr;Namn" }, File.ReadAllLines(file));
+            Assert.Equal(new[] { "Kolumnrubriker" }, TestSupport.Answering(() => TestSupport.Menu(Panel, "Kolumnrubriker...").PerformClick(), "Avbryt"));
+        }
+
+        [Fact]
         public void ErrorGridMarksShowsSavesAndDeletesRows()
         {
             Settings("1;Ett\n2;Två;x\n3;Tre;x\n", "Namn");

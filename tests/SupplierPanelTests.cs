@@ -147,6 +147,18 @@ namespace RegisterAdmin.Tests
         }
 
         [Fact]
+        public void SettingsWithoutADividerKeepSemikolonAndTheColumnNamesDialogOpens()
+        {
+            Write("supplier_settings.xml", Read("supplier_settings.xml").Replace("<FileParserDivider Value=\";\" />", ""));
+            Panel.Show(true);
+            TestSupport.Find<TabControl>(Panel, "TopTabControl").SelectedIndex = 1;
+            TestSupport.Answering(() => Press("StartExportButton"), "Save");
+
+            Assert.Equal("Nr;Namn\n", Read("leverantörer1.skv"));
+            Assert.Equal(new[] { "Kolumnrubriker" }, TestSupport.Answering(() => Menu("Kolumnrubriker..."), "Avbryt"));
+        }
+
+        [Fact]
         public void ErrorGridMarksSavesShowsAndDeletesRows()
         {
             Write("lev.skv", "Nr;Namn\n1;Ett;x\n2;Tva\n3;Tre;y\n4;Fyra;z\n");
