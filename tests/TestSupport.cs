@@ -39,7 +39,7 @@ namespace RegisterAdmin.Tests
                 File.Copy(f, Path.Combine(company, Path.GetFileName(f)));
             foreach (string n in new[] { "article", "customer", "supplier" })
             {
-                File.Copy(Path.Combine(Root, "004_BRANELIAImport", n + "_settings.xml"), Path.Combine(dir, n + "_settings.xml"));
+                File.Copy(Path.Combine(Root, "BRANELIAImport", n + "_settings.xml"), Path.Combine(dir, n + "_settings.xml"));
                 AppSettings.FILE.SetValue(n.ToUpper() + "_SETTINGS_FILE", dir + "\\" + n + "_settings.xml");
             }
             AppSettings.FILE.SetValue("APP_SERIAL_NR", "");
