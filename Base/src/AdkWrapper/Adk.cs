@@ -2281,7 +2281,7 @@ namespace AdkWrapper
             String arrayString = Encoding.Default.GetString(arrayByte);
             // Encoding.Default.GetString keeps NULs, so trailing zero bytes and any bytes left on
             // the stack after the terminator have to be cut off here.
-            Int32 b = arrayString.IndexOf((char)'\0');
+            Int32 b = arrayString.IndexOf('\0');
             if (b >= 0)
             {
                 arrayString = arrayString.Substring(0, b);
@@ -2400,7 +2400,7 @@ namespace AdkWrapper
 
             // Bytes become chars through the ANSI code page, the same way as in AdkGetStr.
             String arrayString = Encoding.Default.GetString(arrayByte);
-            Int32 b = arrayString.IndexOf((char)'\0');
+            Int32 b = arrayString.IndexOf('\0');
 
             // Unlike AdkGetStr, the text is kept only when a NUL is found. If none of the 1024
             // bytes is zero, the method returns "".
@@ -2439,7 +2439,7 @@ namespace AdkWrapper
             }
 
             String arrayString = Encoding.Default.GetString(arrayByte);
-            Int32 b = arrayString.IndexOf((char)'\0');
+            Int32 b = arrayString.IndexOf('\0');
             if (b >= 0)
             {
                 arrayString = arrayString.Substring(0, b);
@@ -2457,7 +2457,7 @@ namespace AdkWrapper
                 arrayByte[i] = bufferPtr[i];
             }
             String arrayString = Encoding.Default.GetString(arrayByte);
-            Int32 b = arrayString.IndexOf((char)'\0');
+            Int32 b = arrayString.IndexOf('\0');
             if (b >= 0)
             {
                 arrayString = arrayString.Substring(0, b);

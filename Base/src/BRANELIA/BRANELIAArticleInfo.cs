@@ -726,8 +726,8 @@ namespace Base.BRANELIA
             // with the same i.
             for (int i = 0; i < pricelist_ids.Count; i++)
             {
-                pricelist_id = (string)pricelist_ids[i];
-                pricelist_name = (string)pricelist_names[i];
+                pricelist_id = pricelist_ids[i];
+                pricelist_name = pricelist_names[i];
 
                 field_name = "Pris['" + pricelist_name + "']";
                 pricelist_field_name = "Prislista['" + pricelist_name + "']";

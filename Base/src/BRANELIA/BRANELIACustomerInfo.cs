@@ -2034,7 +2034,7 @@ namespace Base.BRANELIA
                     // ValueAdkBool converts the stored text back to the ADK's int boolean. Value
                     // must therefore hold text that this conversion accepts, such as the "0"/"1"
                     // written by InsertAdkCustomer.
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_REMINDER, (int)Reminder.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_REMINDER, Reminder.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2049,7 +2049,7 @@ namespace Base.BRANELIA
             {
                 if (DemandFee.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DEMAND_FEE, (int)DemandFee.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DEMAND_FEE, DemandFee.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2064,7 +2064,7 @@ namespace Base.BRANELIA
             {
                 if (InterestInvoice.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_INTEREST_INVOICE, (int)InterestInvoice.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_INTEREST_INVOICE, InterestInvoice.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2079,7 +2079,7 @@ namespace Base.BRANELIA
             {
                 if (DispatchFee.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DISPATCH_FEE, (int)DispatchFee.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DISPATCH_FEE, DispatchFee.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2094,7 +2094,7 @@ namespace Base.BRANELIA
             {
                 if (CargoFee.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_CARGO_FEE, (int)CargoFee.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_CARGO_FEE, CargoFee.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2169,7 +2169,7 @@ namespace Base.BRANELIA
             {
                 if (Export.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_EXPORT, (int)Export.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_EXPORT, Export.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2321,7 +2321,7 @@ namespace Base.BRANELIA
             {
                 if (EUCustomer.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_EU_CUSTOMER, (int)EUCustomer.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_EU_CUSTOMER, EUCustomer.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2455,7 +2455,7 @@ namespace Base.BRANELIA
             {
                 if (Member.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_MEMBER, (int)Member.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_MEMBER, Member.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2500,7 +2500,7 @@ namespace Base.BRANELIA
             {
                 if (AddressToBooking.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_ADDRESS_TO_BOOKING, (int)AddressToBooking.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_ADDRESS_TO_BOOKING, AddressToBooking.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)
@@ -2515,7 +2515,7 @@ namespace Base.BRANELIA
             {
                 if (BuildService.IsSet)
                 {
-                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_BUILDSERVICE, (int)BuildService.ValueAdkBool);
+                    adk_error_info = Adk.AdkSetBool(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_BUILDSERVICE, BuildService.ValueAdkBool);
                 }
 
                 if (adk_error_info.lRc != 0)

@@ -201,7 +201,7 @@ namespace Base.UserInterface.Dialogs.Article
 			// the load apart from edits by the user.
 			IsLoadingSettings = true;
 			ArticleSettings.Settings.FILE.LoadData(filename);
-			string[] columnNames = (string[])ArticleSettings.Settings.FILE.GetColumnNames();
+			string[] columnNames = ArticleSettings.Settings.FILE.GetColumnNames();
 			this.ColumnNamesListBox.Items.Clear();
 			foreach (string str in columnNames)
 			{
