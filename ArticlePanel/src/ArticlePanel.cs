@@ -1447,8 +1447,8 @@ namespace ArticlePanel
                 int row_index = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row.Index].Value.ToString());
                 if (FailedImportItems.ContainsKey(row_index))
                 {
-                    ViewBRANELIAInfoDialog create_customer_dialog = new ViewBRANELIAInfoDialog(FailedImportItems[row_index]);
-                    create_customer_dialog.ShowDialog();
+                    ViewBRANELIAInfoDialog dialog = new ViewBRANELIAInfoDialog(FailedImportItems[row_index]);
+                    dialog.ShowDialog();
                 }
             }
         }
@@ -1509,10 +1509,10 @@ namespace ArticlePanel
         /// </summary>
         private void OpenColumnMappingDialog()
         {
-            string company_name = "";
-            string company_id = "";
-            List<string> company_id_list = new List<string>();
-            List<string> company_name_list = new List<string>();
+            string pricelist_name = "";
+            string pricelist_id = "";
+            List<string> pricelist_id_list = new List<string>();
+            List<string> pricelist_name_list = new List<string>();
 
             //Hämta företagets prislistor
             //Anslut till databasen
@@ -1526,21 +1526,21 @@ namespace ArticlePanel
 
                 if (adk_data.lRc != Adk.ADK_S_NODATA)
                 {
-                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out company_name);
-                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out company_id);
+                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out pricelist_name);
+                    adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out pricelist_id);
                     
-                    company_id_list.Add(company_id);
-                    company_name_list.Add(company_name);
+                    pricelist_id_list.Add(pricelist_id);
+                    pricelist_name_list.Add(pricelist_name);
                     
                     adk_data = Adk.AdkNext(branelia_data);
 
                     while (adk_data.lRc != Adk.ADK_P_EOF)
                     {
-                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out company_name);
-                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out company_id);
+                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_NAME, out pricelist_name);
+                        adk_data = Adk.AdkGetStr(branelia_data, Adk.ADK_PRCLST_ID, out pricelist_id);
 
-                        company_id_list.Add(company_id);
-                        company_name_list.Add(company_name);
+                        pricelist_id_list.Add(pricelist_id);
+                        pricelist_name_list.Add(pricelist_name);
 
                         adk_data = Adk.AdkNext(branelia_data);
                     }
@@ -1550,7 +1550,7 @@ namespace ArticlePanel
                 Adk.AdkClose();
             }
 
-            ArticleColumnMappingDialog article_column_mapping_dialog = new ArticleColumnMappingDialog(company_id_list, company_name_list);
+            ArticleColumnMappingDialog article_column_mapping_dialog = new ArticleColumnMappingDialog(pricelist_id_list, pricelist_name_list);
             
             if (article_column_mapping_dialog.ShowDialog() == DialogResult.OK)
             {
@@ -2071,9 +2071,9 @@ namespace ArticlePanel
                         {
                             if (adk_data.lRc == Adk.ADK_SUCCESS)
                             {
-                                ADK_ERROR push_ups = branelia_article_info.InsertAdkArticle(ref branelia_data, PricelistIdsMapped, PricelistNamesMapped, branelia_program, FieldMappingList);
+                                ADK_ERROR insert_result = branelia_article_info.InsertAdkArticle(ref branelia_data, PricelistIdsMapped, PricelistNamesMapped, branelia_program, FieldMappingList);
 
-                                if (push_ups.lRc == Adk.ADK_SUCCESS)
+                                if (insert_result.lRc == Adk.ADK_SUCCESS)
                                 {
                                     export_file.WriteLine(branelia_article_info.GetFieldsString(header.Length, FileParser.Divider.ToString()));
                                     nr_of_sucessfully_exported++;
@@ -2087,7 +2087,7 @@ namespace ArticlePanel
                                         Logger.LOGG.LoggEvent("Export misslyckad / Ej komplett", 0, Logger.LOGG_NORMAL);
                                     }
                                     nr_of_unsucessful_exports++;
-                                    Logger.LOGG.LoggEvent("ERROR " + nr_of_unsucessful_exports + ": " + Base.BRANELIA.AdkErrorTranslator.ErrorTranslator.Translate(push_ups, ADK_ERROR_TEXT_TYPE.Default), 0, Logger.LOGG_NORMAL);
+                                    Logger.LOGG.LoggEvent("ERROR " + nr_of_unsucessful_exports + ": " + Base.BRANELIA.AdkErrorTranslator.ErrorTranslator.Translate(insert_result, ADK_ERROR_TEXT_TYPE.Default), 0, Logger.LOGG_NORMAL);
                                 }
                             }
                             else if (adk_data.lRc == Adk.ADK_P_EOF || adk_data.lRc == Adk.ADK_S_NODATA)

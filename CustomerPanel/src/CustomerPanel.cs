@@ -1423,8 +1423,8 @@ namespace CustomerPanel
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)row.Cells[ErrorGrid_CheckBoxColumn_Index];
                 if (cell.Value == cell.TrueValue)
                 {
-                    DataGridViewTextBoxCell message_cell = (DataGridViewTextBoxCell)row.Cells[ErrorGrid_RowColumn_Index];
-                    index_list.Add(Convert.ToInt32(message_cell.Value));                    
+                    DataGridViewTextBoxCell index_cell = (DataGridViewTextBoxCell)row.Cells[ErrorGrid_RowColumn_Index];
+                    index_list.Add(Convert.ToInt32(index_cell.Value));                    
                 }
             }
 
@@ -1445,8 +1445,8 @@ namespace CustomerPanel
                 DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)row.Cells[ErrorGrid_CheckBoxColumn_Index];
                 if (cell.Value == cell.TrueValue)
                 {
-                    DataGridViewTextBoxCell message_cell = (DataGridViewTextBoxCell)row.Cells[ErrorGrid_RowColumn_Index];
-                    index_list.Add(Convert.ToInt32(message_cell.Value));
+                    DataGridViewTextBoxCell index_cell = (DataGridViewTextBoxCell)row.Cells[ErrorGrid_RowColumn_Index];
+                    index_list.Add(Convert.ToInt32(index_cell.Value));
                 }
             }
 
@@ -1466,8 +1466,8 @@ namespace CustomerPanel
             if (Error_GridView.Rows.Count > row_index)
             {
                 // The number read from the grid is the file row key, not the grid index.
-                int description_index = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row_index].Value.ToString());
-                FailedImportItems.Remove(description_index);
+                int local_row_index = Convert.ToInt32(Error_GridView[ErrorGrid_RowColumn_Index, row_index].Value.ToString());
+                FailedImportItems.Remove(local_row_index);
                 Error_GridView.Rows.RemoveAt(row_index);
             }
         }

@@ -388,7 +388,7 @@ namespace SupplierPanel
                             int _fail_rows = 0;
 
                             bool _update_mode = true;
-                            bool _add_customer_mode = true;
+                            bool _add_supplier_mode = true;
 
                             // GetHeader is called again before the second pass, just as before the
                             // first. The write loop then starts at the first data row and
@@ -409,7 +409,7 @@ namespace SupplierPanel
                                 // Both flags are reset for every row so a decision from the
                                 // previous row never carries over.
                                 _update_mode = false;
-                                _add_customer_mode = false;
+                                _add_supplier_mode = false;
 
                                 // The supplier is built from the current row before the row status
                                 // is checked. For a bad row it is still stored, so the failed row
@@ -460,12 +460,12 @@ namespace SupplierPanel
                                                 }
                                                 else
                                                 {
-                                                    _add_customer_mode = true;
+                                                    _add_supplier_mode = true;
                                                 }
                                             }
                                             else
                                             {
-                                                _add_customer_mode = true;
+                                                _add_supplier_mode = true;
                                             }
                                         }
                                         CheckForAdkError(_row_count, Adk.AdkDeleteStruct(handle), true);
@@ -512,7 +512,7 @@ namespace SupplierPanel
                                         // BRANELIAInfoFieldException.
                                         CheckForAdkError(_row_count, Adk.AdkDeleteStruct(handle), true);
                                     }
-                                    else if (_add_customer_mode == true)
+                                    else if (_add_supplier_mode == true)
                                     {
                                         int handle = Adk.AdkCreateData((int)Adk.ADK.ADK_SUPPLIER);
                                         try
@@ -1562,7 +1562,7 @@ namespace SupplierPanel
         /// </summary>
         private BRANELIASupplierInfo GetNewSupplierInfo(int branelia_program)
         {
-            BRANELIASupplierInfo _customer_info = new BRANELIASupplierInfo();
+            BRANELIASupplierInfo _supplier_info = new BRANELIASupplierInfo();
 
             //
             // LEV.LEV_KNR (INT/STR)
@@ -1570,10 +1570,10 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_NUMBER"] != -1)
             {
-                _customer_info.Number.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_NUMBER"]);
+                _supplier_info.Number.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_NUMBER"]);
                 // Storing the column index lets the failed row be written back to its original
                 // column when it is saved.
-                _customer_info.Number.ColumnIndex = this.FieldMappingList["SUPPLIER_NUMBER"];
+                _supplier_info.Number.ColumnIndex = this.FieldMappingList["SUPPLIER_NUMBER"];
             }
 
             //
@@ -1582,8 +1582,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_NAME"] != -1)
             {
-                _customer_info.Name.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_NAME"]);
-                _customer_info.Name.ColumnIndex = this.FieldMappingList["SUPPLIER_NAME"];
+                _supplier_info.Name.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_NAME"]);
+                _supplier_info.Name.ColumnIndex = this.FieldMappingList["SUPPLIER_NAME"];
             }
 
             //
@@ -1592,8 +1592,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_SHORT_NAME"] != -1 && branelia_program == (int)Adk.ADK.ADK_FREM)
             {
-                _customer_info.ShortName.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_SHORT_NAME"]);
-                _customer_info.ShortName.ColumnIndex = this.FieldMappingList["SUPPLIER_SHORT_NAME"];
+                _supplier_info.ShortName.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_SHORT_NAME"]);
+                _supplier_info.ShortName.ColumnIndex = this.FieldMappingList["SUPPLIER_SHORT_NAME"];
             }
             else
             {
@@ -1606,8 +1606,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_MAILING_ADDRESS"] != -1)
             {
-                _customer_info.MailingAddress.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_MAILING_ADDRESS"]);
-                _customer_info.MailingAddress.ColumnIndex = this.FieldMappingList["SUPPLIER_MAILING_ADDRESS"];
+                _supplier_info.MailingAddress.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_MAILING_ADDRESS"]);
+                _supplier_info.MailingAddress.ColumnIndex = this.FieldMappingList["SUPPLIER_MAILING_ADDRESS"];
             }
 
             //
@@ -1616,8 +1616,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_MAILING_ADDRESS2"] != -1)
             {
-                _customer_info.MailingAddress2.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_MAILING_ADDRESS2"]);
-                _customer_info.MailingAddress2.ColumnIndex = this.FieldMappingList["SUPPLIER_MAILING_ADDRESS2"];
+                _supplier_info.MailingAddress2.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_MAILING_ADDRESS2"]);
+                _supplier_info.MailingAddress2.ColumnIndex = this.FieldMappingList["SUPPLIER_MAILING_ADDRESS2"];
             }
 
             //
@@ -1626,8 +1626,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_VISITING_ADDRESS"] != -1)
             {
-                _customer_info.VisitingAdress.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_VISITING_ADDRESS"]);
-                _customer_info.VisitingAdress.ColumnIndex = this.FieldMappingList["SUPPLIER_VISITING_ADDRESS"];
+                _supplier_info.VisitingAdress.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_VISITING_ADDRESS"]);
+                _supplier_info.VisitingAdress.ColumnIndex = this.FieldMappingList["SUPPLIER_VISITING_ADDRESS"];
             }
 
             //
@@ -1636,8 +1636,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_ZIPCODE"] != -1)
             {
-                _customer_info.Zipcode.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ZIPCODE"]);
-                _customer_info.Zipcode.ColumnIndex = this.FieldMappingList["SUPPLIER_ZIPCODE"];
+                _supplier_info.Zipcode.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ZIPCODE"]);
+                _supplier_info.Zipcode.ColumnIndex = this.FieldMappingList["SUPPLIER_ZIPCODE"];
             }
 
             //
@@ -1646,8 +1646,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CITY"] != -1)
             {
-                _customer_info.City.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CITY"]);
-                _customer_info.City.ColumnIndex = this.FieldMappingList["SUPPLIER_CITY"];
+                _supplier_info.City.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CITY"]);
+                _supplier_info.City.ColumnIndex = this.FieldMappingList["SUPPLIER_CITY"];
             }
 
             //
@@ -1656,8 +1656,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_COUNTRY"] != -1)
             {
-                _customer_info.Country.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_COUNTRY"]);
-                _customer_info.Country.ColumnIndex = this.FieldMappingList["SUPPLIER_COUNTRY"];
+                _supplier_info.Country.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_COUNTRY"]);
+                _supplier_info.Country.ColumnIndex = this.FieldMappingList["SUPPLIER_COUNTRY"];
             }
 
             //
@@ -1666,8 +1666,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_TELEPHONE"] != -1)
             {
-                _customer_info.Telephone.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_TELEPHONE"]);
-                _customer_info.Telephone.ColumnIndex = this.FieldMappingList["SUPPLIER_TELEPHONE"];
+                _supplier_info.Telephone.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_TELEPHONE"]);
+                _supplier_info.Telephone.ColumnIndex = this.FieldMappingList["SUPPLIER_TELEPHONE"];
             }
 
             //
@@ -1676,8 +1676,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_TELEPHONE2"] != -1)
             {
-                _customer_info.Telephone2.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_TELEPHONE2"]);
-                _customer_info.Telephone2.ColumnIndex = this.FieldMappingList["SUPPLIER_TELEPHONE2"];
+                _supplier_info.Telephone2.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_TELEPHONE2"]);
+                _supplier_info.Telephone2.ColumnIndex = this.FieldMappingList["SUPPLIER_TELEPHONE2"];
             }
             //
             // LEV.LEV_FAX
@@ -1685,8 +1685,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_FAX"] != -1)
             {
-                _customer_info.Fax.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_FAX"]);
-                _customer_info.Fax.ColumnIndex = this.FieldMappingList["SUPPLIER_FAX"];
+                _supplier_info.Fax.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_FAX"]);
+                _supplier_info.Fax.ColumnIndex = this.FieldMappingList["SUPPLIER_FAX"];
             }
 
             //
@@ -1695,8 +1695,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_REFERENCE"] != -1)
             {
-                _customer_info.Reference.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_REFERENCE"]);
-                _customer_info.Reference.ColumnIndex = this.FieldMappingList["SUPPLIER_REFERENCE"];
+                _supplier_info.Reference.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_REFERENCE"]);
+                _supplier_info.Reference.ColumnIndex = this.FieldMappingList["SUPPLIER_REFERENCE"];
             }
 
             //
@@ -1705,8 +1705,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_OUR_REFERENCE"] != -1)
             {
-                _customer_info.OurReference.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_OUR_REFERENCE"]);
-                _customer_info.OurReference.ColumnIndex = this.FieldMappingList["SUPPLIER_OUR_REFERENCE"];
+                _supplier_info.OurReference.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_OUR_REFERENCE"]);
+                _supplier_info.OurReference.ColumnIndex = this.FieldMappingList["SUPPLIER_OUR_REFERENCE"];
             }
             //
             // LEV.LEV_BGIRO
@@ -1714,8 +1714,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_BGIRO"] != -1)
             {
-                _customer_info.BGiro.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_BGIRO"]);
-                _customer_info.BGiro.ColumnIndex = this.FieldMappingList["SUPPLIER_BGIRO"];
+                _supplier_info.BGiro.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_BGIRO"]);
+                _supplier_info.BGiro.ColumnIndex = this.FieldMappingList["SUPPLIER_BGIRO"];
             }
 
             //
@@ -1724,8 +1724,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_PGIRO"] != -1)
             {
-                _customer_info.PGiro.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_PGIRO"]);
-                _customer_info.PGiro.ColumnIndex = this.FieldMappingList["SUPPLIER_PGIRO"];
+                _supplier_info.PGiro.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_PGIRO"]);
+                _supplier_info.PGiro.ColumnIndex = this.FieldMappingList["SUPPLIER_PGIRO"];
             }
 
             //
@@ -1734,8 +1734,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_ORGANISATION_NUMBER"] != -1)
             {
-                _customer_info.OrganisationNumber.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ORGANISATION_NUMBER"]);
-                _customer_info.OrganisationNumber.ColumnIndex = this.FieldMappingList["SUPPLIER_ORGANISATION_NUMBER"];
+                _supplier_info.OrganisationNumber.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ORGANISATION_NUMBER"]);
+                _supplier_info.OrganisationNumber.ColumnIndex = this.FieldMappingList["SUPPLIER_ORGANISATION_NUMBER"];
             }
 
             //
@@ -1744,8 +1744,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_DELIVERY"] != -1)
             {
-                _customer_info.CodeOfTermsOfDelivery.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_DELIVERY"]);
-                _customer_info.CodeOfTermsOfDelivery.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_DELIVERY"];
+                _supplier_info.CodeOfTermsOfDelivery.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_DELIVERY"]);
+                _supplier_info.CodeOfTermsOfDelivery.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_DELIVERY"];
             }
 
             //
@@ -1754,8 +1754,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_PAYMENT"] != -1)
             {
-                _customer_info.CodeOfTermsOfPayment.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_PAYMENT"]);
-                _customer_info.CodeOfTermsOfPayment.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_PAYMENT"];
+                _supplier_info.CodeOfTermsOfPayment.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_PAYMENT"]);
+                _supplier_info.CodeOfTermsOfPayment.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_TERMS_OF_PAYMENT"];
             }
 
             //
@@ -1764,8 +1764,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_WAY_OF_DELIVERY"] != -1)
             {
-                _customer_info.CodeOfWayOfDelivery.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_WAY_OF_DELIVERY"]);
-                _customer_info.CodeOfWayOfDelivery.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_WAY_OF_DELIVERY"];
+                _supplier_info.CodeOfWayOfDelivery.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_WAY_OF_DELIVERY"]);
+                _supplier_info.CodeOfWayOfDelivery.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_WAY_OF_DELIVERY"];
             }
 
             //
@@ -1774,8 +1774,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_CURRENCY"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CodeOfCurrency.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_CURRENCY"]);
-                _customer_info.CodeOfCurrency.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_CURRENCY"];
+                _supplier_info.CodeOfCurrency.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_CURRENCY"]);
+                _supplier_info.CodeOfCurrency.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_CURRENCY"];
             }
             else
             {
@@ -1788,8 +1788,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_LANGUAGE"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CodeOfLanguage.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_LANGUAGE"]);
-                _customer_info.CodeOfLanguage.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_LANGUAGE"];
+                _supplier_info.CodeOfLanguage.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_LANGUAGE"]);
+                _supplier_info.CodeOfLanguage.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_LANGUAGE"];
             }
             else
             {
@@ -1802,8 +1802,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_REMARK1"] != -1)
             {
-                _customer_info.Remark1.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_REMARK1"]);
-                _customer_info.Remark1.ColumnIndex = this.FieldMappingList["SUPPLIER_REMARK1"];
+                _supplier_info.Remark1.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_REMARK1"]);
+                _supplier_info.Remark1.ColumnIndex = this.FieldMappingList["SUPPLIER_REMARK1"];
             }
 
             //
@@ -1812,8 +1812,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_REMARK2"] != -1)
             {
-                _customer_info.Remark2.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_REMARK2"]);
-                _customer_info.Remark2.ColumnIndex = this.FieldMappingList["SUPPLIER_REMARK2"];
+                _supplier_info.Remark2.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_REMARK2"]);
+                _supplier_info.Remark2.ColumnIndex = this.FieldMappingList["SUPPLIER_REMARK2"];
             }
 
             //
@@ -1822,8 +1822,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CREDIT_LIMIT"] != -1)
             {
-                _customer_info.CreditLimit.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CREDIT_LIMIT"]);
-                _customer_info.CreditLimit.ColumnIndex = this.FieldMappingList["SUPPLIER_CREDIT_LIMIT"];
+                _supplier_info.CreditLimit.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CREDIT_LIMIT"]);
+                _supplier_info.CreditLimit.ColumnIndex = this.FieldMappingList["SUPPLIER_CREDIT_LIMIT"];
             }
 
             //
@@ -1832,8 +1832,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_SORT_ORDER"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_FAKT))
             {
-                _customer_info.SortOrder.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_SORT_ORDER"]);
-                _customer_info.SortOrder.ColumnIndex = this.FieldMappingList["SUPPLIER_SORT_ORDER"];
+                _supplier_info.SortOrder.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_SORT_ORDER"]);
+                _supplier_info.SortOrder.ColumnIndex = this.FieldMappingList["SUPPLIER_SORT_ORDER"];
             }
             else
             {
@@ -1846,8 +1846,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_EMAIL"] != -1)
             {
-                _customer_info.EMail.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_EMAIL"]);
-                _customer_info.EMail.ColumnIndex = this.FieldMappingList["SUPPLIER_EMAIL"];
+                _supplier_info.EMail.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_EMAIL"]);
+                _supplier_info.EMail.ColumnIndex = this.FieldMappingList["SUPPLIER_EMAIL"];
             }
 
             //
@@ -1856,8 +1856,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_EANLOC"] != -1)
             {
-                _customer_info.EANLoc.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_EANLOC"]);
-                _customer_info.EANLoc.ColumnIndex = this.FieldMappingList["SUPPLIER_EANLOC"];
+                _supplier_info.EANLoc.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_EANLOC"]);
+                _supplier_info.EANLoc.ColumnIndex = this.FieldMappingList["SUPPLIER_EANLOC"];
             }
 
             //
@@ -1866,8 +1866,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_COUNTRY"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CodeOfCountry.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_COUNTRY"]);
-                _customer_info.CodeOfCountry.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_COUNTRY"];
+                _supplier_info.CodeOfCountry.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_COUNTRY"]);
+                _supplier_info.CodeOfCountry.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_COUNTRY"];
             }
             else
             {
@@ -1880,8 +1880,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_OUR_CUSTOMER_NUMBER"] != -1)
             {
-                _customer_info.OurNumber.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_OUR_CUSTOMER_NUMBER"]);
-                _customer_info.OurNumber.ColumnIndex = this.FieldMappingList["SUPPLIER_OUR_CUSTOMER_NUMBER"];
+                _supplier_info.OurNumber.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_OUR_CUSTOMER_NUMBER"]);
+                _supplier_info.OurNumber.ColumnIndex = this.FieldMappingList["SUPPLIER_OUR_CUSTOMER_NUMBER"];
             }
 
             //
@@ -1890,8 +1890,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_CENTRAL_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CodeOfCentralBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_CENTRAL_BANK"]);
-                _customer_info.CodeOfCentralBank.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_CENTRAL_BANK"];
+                _supplier_info.CodeOfCentralBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_CENTRAL_BANK"]);
+                _supplier_info.CodeOfCentralBank.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_CENTRAL_BANK"];
             }
             else
             {
@@ -1904,8 +1904,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_RECIEVER_NUMBER_OF_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.RecieverNumberOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_RECIEVER_NUMBER_OF_BANK"]);
-                _customer_info.RecieverNumberOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_RECIEVER_NUMBER_OF_BANK"];
+                _supplier_info.RecieverNumberOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_RECIEVER_NUMBER_OF_BANK"]);
+                _supplier_info.RecieverNumberOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_RECIEVER_NUMBER_OF_BANK"];
             }
             else
             {
@@ -1918,8 +1918,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_SWIFT_ADDRESS"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.SwiftAddress.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_SWIFT_ADDRESS"]);
-                _customer_info.SwiftAddress.ColumnIndex = this.FieldMappingList["SUPPLIER_SWIFT_ADDRESS"];
+                _supplier_info.SwiftAddress.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_SWIFT_ADDRESS"]);
+                _supplier_info.SwiftAddress.ColumnIndex = this.FieldMappingList["SUPPLIER_SWIFT_ADDRESS"];
             }
             else
             {
@@ -1932,8 +1932,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CODE_OF_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CodeOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_BANK"]);
-                _customer_info.CodeOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_BANK"];
+                _supplier_info.CodeOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CODE_OF_BANK"]);
+                _supplier_info.CodeOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_CODE_OF_BANK"];
             }
             else
             {
@@ -1946,8 +1946,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_NAME_OF_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.NameOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_NAME_OF_BANK"]);
-                _customer_info.NameOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_NAME_OF_BANK"];
+                _supplier_info.NameOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_NAME_OF_BANK"]);
+                _supplier_info.NameOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_NAME_OF_BANK"];
             }
             else
             {
@@ -1960,8 +1960,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_ADDRESS_OF_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.AddressOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ADDRESS_OF_BANK"]);
-                _customer_info.AddressOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_ADDRESS_OF_BANK"];
+                _supplier_info.AddressOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ADDRESS_OF_BANK"]);
+                _supplier_info.AddressOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_ADDRESS_OF_BANK"];
             }
             else
             {
@@ -1974,8 +1974,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_ZIPCODE_OF_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.ZipcodeOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ZIPCODE_OF_BANK"]);
-                _customer_info.ZipcodeOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_ZIPCODE_OF_BANK"];
+                _supplier_info.ZipcodeOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_ZIPCODE_OF_BANK"]);
+                _supplier_info.ZipcodeOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_ZIPCODE_OF_BANK"];
             }
             else
             {
@@ -1988,8 +1988,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CITY_OF_BANK"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CityOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CITY_OF_BANK"]);
-                _customer_info.CityOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_CITY_OF_BANK"];
+                _supplier_info.CityOfBank.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CITY_OF_BANK"]);
+                _supplier_info.CityOfBank.ColumnIndex = this.FieldMappingList["SUPPLIER_CITY_OF_BANK"];
             }
             else
             {
@@ -2002,8 +2002,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_PAYMENT_ABROAD"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.PaymentAbroad.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_PAYMENT_ABROAD"]);
-                _customer_info.PaymentAbroad.ColumnIndex = this.FieldMappingList["SUPPLIER_PAYMENT_ABROAD"];
+                _supplier_info.PaymentAbroad.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_PAYMENT_ABROAD"]);
+                _supplier_info.PaymentAbroad.ColumnIndex = this.FieldMappingList["SUPPLIER_PAYMENT_ABROAD"];
             }
             else
             {
@@ -2016,8 +2016,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CodeOfFeeForPaymentAbroad.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD"]);
-                _customer_info.CodeOfFeeForPaymentAbroad.ColumnIndex = this.FieldMappingList["SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD"];
+                _supplier_info.CodeOfFeeForPaymentAbroad.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD"]);
+                _supplier_info.CodeOfFeeForPaymentAbroad.ColumnIndex = this.FieldMappingList["SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD"];
             }
             else
             {
@@ -2030,8 +2030,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_WWW"] != -1)
             {
-                _customer_info.WWW.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_WWW"]);
-                _customer_info.WWW.ColumnIndex = this.FieldMappingList["SUPPLIER_WWW"];
+                _supplier_info.WWW.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_WWW"]);
+                _supplier_info.WWW.ColumnIndex = this.FieldMappingList["SUPPLIER_WWW"];
             }
 
             //
@@ -2040,8 +2040,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_DOCUMENT"] != -1)
             {
-                _customer_info.Document.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_DOCUMENT"]);
-                _customer_info.Document.ColumnIndex = this.FieldMappingList["SUPPLIER_DOCUMENT"];
+                _supplier_info.Document.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_DOCUMENT"]);
+                _supplier_info.Document.ColumnIndex = this.FieldMappingList["SUPPLIER_DOCUMENT"];
             }
 
             //
@@ -2050,8 +2050,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_OCR_SUPPLIER"] != -1)
             {
-                _customer_info.OCRSupplier.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_OCR_SUPPLIER"]);
-                _customer_info.OCRSupplier.ColumnIndex = this.FieldMappingList["SUPPLIER_OCR_SUPPLIER"];
+                _supplier_info.OCRSupplier.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_OCR_SUPPLIER"]);
+                _supplier_info.OCRSupplier.ColumnIndex = this.FieldMappingList["SUPPLIER_OCR_SUPPLIER"];
             }
 
             //
@@ -2060,8 +2060,8 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_CURRENCY_ACCOUNT"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.CurrencyAccount.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CURRENCY_ACCOUNT"]);
-                _customer_info.CurrencyAccount.ColumnIndex = this.FieldMappingList["SUPPLIER_CURRENCY_ACCOUNT"];
+                _supplier_info.CurrencyAccount.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_CURRENCY_ACCOUNT"]);
+                _supplier_info.CurrencyAccount.ColumnIndex = this.FieldMappingList["SUPPLIER_CURRENCY_ACCOUNT"];
             }
             else
             {
@@ -2075,14 +2075,14 @@ namespace SupplierPanel
             //
             if (this.FieldMappingList["SUPPLIER_EU_PAYMENT_SEK_EUR"] != -1 && (branelia_program == (int)Adk.ADK.ADK_FREM || branelia_program == (int)Adk.ADK.ADK_INKOP || branelia_program == (int)Adk.ADK.ADK_EXPEDIT))
             {
-                _customer_info.EUPaymentSEKEUR.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_EU_PAYMENT_SEK_EUR"]);
-                _customer_info.EUPaymentSEKEUR.ColumnIndex = this.FieldMappingList["SUPPLIER_EU_PAYMENT_SEK_EUR"];
+                _supplier_info.EUPaymentSEKEUR.Value = this.FileParser.GetRowItem(this.FieldMappingList["SUPPLIER_EU_PAYMENT_SEK_EUR"]);
+                _supplier_info.EUPaymentSEKEUR.ColumnIndex = this.FieldMappingList["SUPPLIER_EU_PAYMENT_SEK_EUR"];
             }
             else
             {
                 this.FieldMappingList["SUPPLIER_EU_PAYMENT_SEK_EUR"] = -1;
             }
-            return _customer_info; 
+            return _supplier_info; 
         }
 
         /// <summary>

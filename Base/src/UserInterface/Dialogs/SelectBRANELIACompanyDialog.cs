@@ -380,7 +380,7 @@ namespace Base.UserInterface.Dialogs
             }
         }
 
-        protected delegate void OnCheckIfCompany(string folder_name, string company_url);
+        protected delegate void OnCheckIfCompany(string folder_name, string company_name);
         protected delegate void OnClearCompanyList();
         protected delegate void OnRetreivedCompanyList();
     }
