@@ -706,7 +706,7 @@ namespace CustomerPanel
 
         /// <summary>
         /// Overloads with suppress_error still return true for a matching error code but do not log
-        /// it. The caller can then react to that code, as with 115 above, without an entry in the
+        /// it. The caller can then react to that code, as with ADKE_NOT_FOUND above, without an entry in the
         /// error grid.
         /// </summary>
         private bool CheckForAdkError(int row, Adk.ADK_ERROR adk_error, bool logg_event, string additional_info, int suppress_error)
@@ -906,15 +906,15 @@ namespace CustomerPanel
                                     if ((customer_number_index != -1) && (FileParser.GetRowItem(customer_number_index) != ""))
                                     {
                                         // Skapa en AdkInfo klass som söker efter informationen som skulle infogas (söker endast med hjälp av kundnummer
-                                        int search_customer_adk = Adk.AdkCreateData(0);
-                                        if (!CheckForAdkError(current_row, Adk.AdkSetStr(search_customer_adk, 0, FileParser.GetRowItem(customer_number_index)), true) &&
+                                        int search_customer_adk = Adk.AdkCreateData(Adk.ADK_DB_CUSTOMER);
+                                        if (!CheckForAdkError(current_row, Adk.AdkSetStr(search_customer_adk, Adk.ADK_CUSTOMER_NUMBER, FileParser.GetRowItem(customer_number_index)), true) &&
                                             !CheckForAdkError(current_row, Adk.AdkSetSortOrder(search_customer_adk, Adk.ADK_SORT_ORDER.BY_NUMBER), true))
                                         {
-                                            // A lookup that fails with code 115 is not logged. It
+                                            // A lookup that fails with ADKE_NOT_FOUND is not logged. It
                                             // still counts as a failure, so the row falls through
                                             // to customer_to_add and is created instead of
                                             // updated.
-                                            if (!CheckForAdkError(current_row, Adk.AdkFind(search_customer_adk), true, 115))
+                                            if (!CheckForAdkError(current_row, Adk.AdkFind(search_customer_adk), true, Adk.ADKE_NOT_FOUND))
                                             {
                                                 BRANELIACustomerInfo file_customer_info = new BRANELIACustomerInfo();
                                                 file_customer_info.InsertAdkCustomer(ref search_customer_adk, adk_size, FieldMappingList);
@@ -946,7 +946,7 @@ namespace CustomerPanel
                                     if (row_imported)
                                     {
                                         // Skapa en ny ADK struktur att skriva till databasen
-                                        int export_customer_adk = Adk.AdkCreateData(0);                                        
+                                        int export_customer_adk = Adk.AdkCreateData(Adk.ADK_DB_CUSTOMER);                                        
                                         try
                                         {
                                             // ToAdkCustomer reports the failing field name through
@@ -982,7 +982,7 @@ namespace CustomerPanel
                                     else if (customer_to_add)
                                     {
                                         // Skapa en ny ADK struktur att skriva till databasen
-                                        int import_customer_adk = Adk.AdkCreateData(0);                                        
+                                        int import_customer_adk = Adk.AdkCreateData(Adk.ADK_DB_CUSTOMER);                                        
                                         try
                                         {
                                             if (!CheckForAdkError(current_row, failed_customer.ToAdkCustomer(ref import_customer_adk, adk_size), true, failed_customer.Failed_Field_Name))
@@ -1015,7 +1015,7 @@ namespace CustomerPanel
                                     else if (import_customers_with_no_number)
                                     {
                                         // Skapa en ny ADK struktur att skriva till databasen
-                                        int import_customer_adk = Adk.AdkCreateData(0);                                        
+                                        int import_customer_adk = Adk.AdkCreateData(Adk.ADK_DB_CUSTOMER);                                        
                                         try
                                         {
                                             if (!CheckForAdkError(current_row, failed_customer.ToAdkCustomer(ref import_customer_adk, adk_size), true, failed_customer.Failed_Field_Name))
@@ -1850,7 +1850,7 @@ namespace CustomerPanel
                         }
                         wr.WriteLine(header_string);
 
-                        int customer_adk = Adk.AdkCreateData(0);
+                        int customer_adk = Adk.AdkCreateData(Adk.ADK_DB_CUSTOMER);
                         bool found_error = false;
                         bool progress_forward = true;
                         BRANELIACustomerInfo customer_to_export = new BRANELIACustomerInfo();
@@ -1882,11 +1882,11 @@ namespace CustomerPanel
                             }
                             else
                             {
-                                // Codes 78 and 79 end the walk normally without counting a
-                                // failure. Per the existing note, 78 occurs when there are no rows
-                                // at all. Any other code is logged, counted once and also ends the
-                                // walk.
-                                if (adk_error.lRc == 79 || adk_error.lRc == 78) // 78 Om att den inte har några enda rader
+                                // ADKE_BOF and ADKE_EOF end the walk normally without counting a
+                                // failure. Per the existing note, ADKE_BOF (78) occurs when there are
+                                // no rows at all. Any other code is logged, counted once and also ends
+                                // the walk.
+                                if (adk_error.lRc == Adk.ADKE_EOF || adk_error.lRc == Adk.ADKE_BOF) // 78 Om att den inte har några enda rader
                                 {
                                     found_error = true;
                                 }

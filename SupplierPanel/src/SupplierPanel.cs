@@ -431,11 +431,11 @@ namespace SupplierPanel
                                         // released at the end of this block whether or not the
                                         // find succeeds.
                                         int handle = Adk.AdkCreateData((int)Adk.ADK.ADK_SUPPLIER);
-                                        // Field 0 is set to the supplier number and the sort order
+                                        // ADK_SUPPLIER_NUMBER is set to the supplier number and the sort order
                                         // to eSK_KNR so that AdkFind searches by number. If either
                                         // call fails, no mode is set and the row stays in
                                         // FailedImportItems.
-                                        if (CheckForAdkError(_row_count, Adk.AdkSetStr(handle, 0, this.FileParser.GetRowItem(_supplier_column_index)), true) == false
+                                        if (CheckForAdkError(_row_count, Adk.AdkSetStr(handle, Adk.ADK_SUPPLIER_NUMBER, this.FileParser.GetRowItem(_supplier_column_index)), true) == false
                                             && CheckForAdkError(_row_count, Adk.AdkSetSortOrder(handle, Adk.ADK_SORT_ORDER.eSK_KNR), true) == false)
                                         {
                                             // The not-found code is passed as the suppressed code,

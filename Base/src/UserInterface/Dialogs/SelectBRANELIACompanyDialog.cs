@@ -137,11 +137,11 @@ namespace Base.UserInterface.Dialogs
 
                     if (adkRetCode.lRc == 0)
                     {
-                        int pDataNumber = Adk.AdkCreateData(27);
+                        int pDataNumber = Adk.AdkCreateData(Adk.ADK_DB_PRM);
                         adkRetCode = Adk.AdkFirst(pDataNumber);
                         if (adkRetCode.lRc == 0)
                         {
-                            adkRetCode = Adk.AdkGetStr(pDataNumber, 0, out company_name);
+                            adkRetCode = Adk.AdkGetStr(pDataNumber, Adk.ADK_PRM_NAME, out company_name);
                             if (adkRetCode.lRc == 0)
                             {
                                 localRetreivedData[0] = "SUCCESS";
@@ -152,7 +152,7 @@ namespace Base.UserInterface.Dialogs
                         // whether or not the name read worked.
                         Adk.AdkDeleteStruct(pDataNumber);
                     }
-                    else if(adkRetCode.lRc != 116)
+                    else if(adkRetCode.lRc != Adk.ADKE_INVALID_PATH_COMPANY)
                     {
                         OkDialog dialog = new OkDialog("Error " + adkRetCode.lRc, ErrorTranslator.Translate(adkRetCode, AdkWrapper.Adk.ADK_ERROR_TEXT_TYPE.elRc), 300, 250);
                         dialog.ShowDialog();
