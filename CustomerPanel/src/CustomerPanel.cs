@@ -53,9 +53,9 @@ namespace CustomerPanel
             
             IsLoadingSettings = false;
 
-            // 511 is 1+2+4+8+16+32+64+128+256, so every message type handled in OnLoggEventRaised
+            // LoggAll is every bit from 1 to 256, so every message type handled in OnLoggEventRaised
             // is enabled.
-            Logger.LOGG.SetLoggLevel(511);
+            Logger.LOGG.SetLoggLevel(Logger.LoggAll);
             Logger.LOGG.OnLogg +=new Base.Logger.ILogger.OnLoggEvent(this.OnLoggEventRaised);
 
             FieldMappingList = new SortedList<string, int>();
@@ -80,7 +80,7 @@ namespace CustomerPanel
         private void OnSettingsError(Exception ex)
         {
             // Settings errors appear in the error grid as file-level entries with row 0.
-            OnLoggEventRaised(ex.Message, 0, 32);
+            OnLoggEventRaised(ex.Message, 0, Logger.LoggExternalError);
         }
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace CustomerPanel
                     
             // The mapping summary is logged with type 8, so it appears only in the log box and not
             // in the error grid.
-            Logger.LOGG.LoggEvent(mappresult_str, 0, 8);
+            Logger.LOGG.LoggEvent(mappresult_str, 0, Logger.LoggExternalMsg);
 
             return return_result;
         }
@@ -744,8 +744,8 @@ namespace CustomerPanel
 
         /// <summary>
         /// Returns true on any non-zero return code. When logging is requested, it writes the
-        /// translated message as type 256, which places it in the error grid under the given row
-        /// number.
+        /// translated message as LoggBRANELIAError, which places it in the error grid under the
+        /// given row number.
         /// </summary>
         private bool CheckForAdkError(int row, Adk.ADK_ERROR adk_error, bool logg_event, string additional_info)
         {
@@ -760,7 +760,7 @@ namespace CustomerPanel
 
                 if (logg_event)
                 {
-                    Logger.LOGG.LoggEvent(error_msg, row, 256);
+                    Logger.LOGG.LoggEvent(error_msg, row, Logger.LoggBRANELIAError);
                 }
 
                 return true;
@@ -781,7 +781,7 @@ namespace CustomerPanel
             Error_GridView.Rows.Clear();
             Import_ProgressBar.Value = 0;
 
-            Logger.LOGG.LoggEvent("Import startad", 0, 8);
+            Logger.LOGG.LoggEvent("Import startad", 0, Logger.LoggExternalMsg);
 
             StartImportButton.Enabled = false;
             BrowseImportFileButton.Enabled = false;
@@ -789,7 +789,7 @@ namespace CustomerPanel
 
             if (FileParser.OpenFile(PathImportFile_ComboBox.Text))
             {
-                Logger.LOGG.LoggEvent("Import fil öppnad", 0, 8);
+                Logger.LOGG.LoggEvent("Import fil öppnad", 0, Logger.LoggExternalMsg);
 
                 if (FileParser.GetHeader())
                 {
@@ -840,7 +840,7 @@ namespace CustomerPanel
                         {
                             log_msg += "Filen innehåller även " + corrupted_rows + " st korrupta rader\n";
                         }
-                        Logger.LOGG.LoggEvent(log_msg, 0, 8);
+                        Logger.LOGG.LoggEvent(log_msg, 0, Logger.LoggExternalMsg);
                         // Fråga ifall filen även skall importera kunder utan kundnummer
                         bool import_customers_with_no_number = false;
                         // The question is asked only when unnumbered rows exist. Its answer
@@ -855,7 +855,7 @@ namespace CustomerPanel
                             }
                         }                                                
 
-                        Logger.LOGG.LoggEvent("Ansluter till BRANELIA (" + ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_SELECTED_COMPANY_PATH") + ")", 0, 8);
+                        Logger.LOGG.LoggEvent("Ansluter till BRANELIA (" + ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_SELECTED_COMPANY_PATH") + ")", 0, Logger.LoggExternalMsg);
                         Adk.ADK_ERROR adk_error = Adk.AdkOpen(ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_PROGRAM_PATH"), ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_SELECTED_COMPANY_PATH"));
                         // Läsa vilket SPSC-program
                         int adk_size = 0;
@@ -972,7 +972,7 @@ namespace CustomerPanel
                                         catch (BRANELIAInfoFieldException ex)
                                         {
                                             customers_not_updated++;
-                                            Logger.LOGG.LoggEvent("Kundändring misslyckades: " + ex.Message, current_row, 32);
+                                            Logger.LOGG.LoggEvent("Kundändring misslyckades: " + ex.Message, current_row, Logger.LoggExternalError);
                                         }
                                         // The write structure is released after both success and
                                         // failure, including the exception path.
@@ -994,20 +994,20 @@ namespace CustomerPanel
                                                 }
                                                 else
                                                 {
-                                                    Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades", current_row, 32);
+                                                    Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades", current_row, Logger.LoggExternalError);
                                                     customers_not_updated++;
                                                 }
                                             }
                                             else
                                             {
-                                                Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades", current_row, 32);
+                                                Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades", current_row, Logger.LoggExternalError);
                                                 customers_not_updated++;
                                             }
                                         }
                                         catch (BRANELIAInfoFieldException ex)
                                         {
                                             customers_not_updated++;
-                                            Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades: " + ex.Message, current_row, 32);
+                                            Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades: " + ex.Message, current_row, Logger.LoggExternalError);
                                         }
                                         CheckForAdkError(current_row, Adk.AdkDeleteStruct(import_customer_adk), true);
                                     } 
@@ -1038,7 +1038,7 @@ namespace CustomerPanel
                                         catch (BRANELIAInfoFieldException ex)
                                         {
                                             customers_not_updated++;
-                                            Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades: " + ex.Message, current_row, 32);
+                                            Logger.LOGG.LoggEvent("Skapandet av en ny kund misslyckades: " + ex.Message, current_row, Logger.LoggExternalError);
                                         }
                                         CheckForAdkError(current_row, Adk.AdkDeleteStruct(import_customer_adk), true);
                                     }
@@ -1046,7 +1046,7 @@ namespace CustomerPanel
                                 else if (FileParser.LastGetRowResult == TXTImportFileParserGetRowResult.CORRUPTED_ROW)
                                 {
                                     customers_not_updated++;
-                                    Logger.LOGG.LoggEvent("Denna rad är korrupt, följer inte samma standard som den som är specifierad i första raden i filen", current_row, 32);
+                                    Logger.LOGG.LoggEvent("Denna rad är korrupt, följer inte samma standard som den som är specifierad i första raden i filen", current_row, Logger.LoggExternalError);
                                 }
 
                                 current_row++;
@@ -1062,37 +1062,37 @@ namespace CustomerPanel
                             import_result_msg += customers_not_updated.ToString() + " st kunder gick ej att skapa/uppdatera\n";
                             // These counts exclude unnumbered rows that the user chose not to
                             // import, so their sum can be lower than total_rows.
-                            Logger.LOGG.LoggEvent(import_result_msg, 0, 8);
+                            Logger.LOGG.LoggEvent(import_result_msg, 0, Logger.LoggExternalMsg);
                         }
                         else
                         {
                             // A failed open or size query is shown as a translated error in the
                             // grid with row 0, and no rows are processed.
-                            Logger.LOGG.LoggEvent(ErrorTranslator.Translate(adk_error, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, 256);
+                            Logger.LOGG.LoggEvent(ErrorTranslator.Translate(adk_error, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, Logger.LoggBRANELIAError);
                         }
                     }
                     else
                     {
                         // Nothing is imported when any configured column is missing; the mapping
                         // summary logged above shows which one.
-                        Logger.LOGG.LoggEvent("Det gick inte att hitta ett index till alla angivna fält", 0, 32);
+                        Logger.LOGG.LoggEvent("Det gick inte att hitta ett index till alla angivna fält", 0, Logger.LoggExternalError);
                     }
                 }
                 else
                 {
-                    Logger.LOGG.LoggEvent("Det gick inte att läsa fälten i importfilen", 0, 32);
+                    Logger.LOGG.LoggEvent("Det gick inte att läsa fälten i importfilen", 0, Logger.LoggExternalError);
                 }
             }
             else
             {
-                Logger.LOGG.LoggEvent("Importfilen gick inte att öppna", 0, 8);
+                Logger.LOGG.LoggEvent("Importfilen gick inte att öppna", 0, Logger.LoggExternalMsg);
                 // This is the only failure that also shows a dialog; the others are reported only
                 // in the log and the error grid.
                 OkDialog dlg = new OkDialog("Importfilen gick inte att öppna", "Importfilen gick inte att öppna, kontrollera så att filen existerar samt att den inte redan är öppnad i något annat program.", 400, 150);
                 dlg.ShowDialog();
             }
 
-            Logger.LOGG.LoggEvent("Import avslutad", 0, 8);
+            Logger.LOGG.LoggEvent("Import avslutad", 0, Logger.LoggExternalMsg);
 
             StartImportButton.Enabled = true;
             BrowseImportFileButton.Enabled = true;
@@ -1104,9 +1104,10 @@ namespace CustomerPanel
         }
 
         /// <summary>
-        /// Types 32 and 256 are not written to the log box; they become error grid rows. The other
-        /// types are formatted with a heading and written only to the box. An unlisted type appends
-        /// nothing to the box. Row 0 marks a message that does not belong to a file row.
+        /// LoggExternalError and LoggBRANELIAError are not written to the log box; they become error
+        /// grid rows. The other types are formatted with a heading and written only to the box. An
+        /// unlisted type appends nothing to the box. Row 0 marks a message that does not belong to a
+        /// file row.
         /// </summary>
         private void OnLoggEventRaised(string msg, int row, int msg_type)// Kallas vid varje logg händelse
         {
@@ -1114,46 +1115,46 @@ namespace CustomerPanel
 
             switch (msg_type)
             {
-                case 4:
-                    // The internal types 1, 2 and 4 carry a short time stamp; the BRANELIA types 64
-                    // and 128 do not.
+                case Logger.LoggInternalError:
+                    // The internal types carry a short time stamp; the BRANELIA message and
+                    // warning types do not.
                     logg_msg += "Internt Error:------------------------------------------------------------------\n";
                     logg_msg += "Tid: " + DateTime.Now.ToShortTimeString() + "\n";
                     logg_msg += "Orsak:\n" + msg + "\n";
                     break;
-                case 1:
+                case Logger.LoggInternalMsg:
                     logg_msg += "Internt Meddelande:------------------------------------------------------------------\n";
                     logg_msg += "Tid: " + DateTime.Now.ToShortTimeString() + "\n";
                     logg_msg += "Meddelande:\n" + msg + "\n";
                     break;
-                case 2:
+                case Logger.LoggInternalWarning:
                     logg_msg += "Intern Varning:------------------------------------------------------------------\n";
                     logg_msg += "Tid: " + DateTime.Now.ToShortTimeString() + "\n";
                     logg_msg += "Orsak:\n" + msg + "\n";
                     break;
-                case 8:
-                    // Type 8 is plain progress text with no heading or timestamp.
+                case Logger.LoggExternalMsg:
+                    // LoggExternalMsg is plain progress text with no heading or timestamp.
                     logg_msg += msg + "\n";
                     break;
-                case 16:
+                case Logger.LoggExternalWarning:
                     logg_msg += "Varning:------------------------------------------------------------------\n";
                     logg_msg += msg + "\n";
                     break;
-                case 64:
+                case Logger.LoggBRANELIAMsg:
                     logg_msg += "BRANELIA Meddelande:------------------------------------------------------------------\n";
                     logg_msg += msg + "\n";
                     break;
-                case 128:
+                case Logger.LoggBRANELIAWarning:
                     logg_msg += "BRANELIA Varning:------------------------------------------------------------------\n";
                     logg_msg += msg + "\n";
                     break;
-                case 32:
+                case Logger.LoggExternalError:
                     break;
-                case 256:
+                case Logger.LoggBRANELIAError:
                     break;
             }
 
-            if ((msg_type == 32) || (msg_type == 256))
+            if ((msg_type == Logger.LoggExternalError) || (msg_type == Logger.LoggBRANELIAError))
             {
                 // The column order must match the designer order: checkbox, message, row number.
                 // ErrorGrid_RowColumn_Index reads the row number back as the key into
@@ -1586,12 +1587,12 @@ namespace CustomerPanel
                 }
                 else
                 {
-                    Logger.LOGG.LoggEvent("Det gick inte att läsa huvudet i importfilen", 0, 32);
+                    Logger.LOGG.LoggEvent("Det gick inte att läsa huvudet i importfilen", 0, Logger.LoggExternalError);
                 }
             }
             else
             {
-                Logger.LOGG.LoggEvent("Det gick inte att öppna importfilen", 0, 32);
+                Logger.LOGG.LoggEvent("Det gick inte att öppna importfilen", 0, Logger.LoggExternalError);
             }
         }
 
@@ -1632,7 +1633,7 @@ namespace CustomerPanel
                 else
                 {
                     // A missing file is reported in the error grid with row 0.
-                    Logger.LOGG.LoggEvent("Det gick inte att öppna filen (Filen existerar inte).", 0, 32);
+                    Logger.LOGG.LoggEvent("Det gick inte att öppna filen (Filen existerar inte).", 0, Logger.LoggExternalError);
                 }
             }
         }
@@ -1804,7 +1805,7 @@ namespace CustomerPanel
                 Error_GridView.Rows.Clear();
                 Export_ProgressBar.Value = 0;
 
-                Logger.LOGG.LoggEvent("Export startad", 0, 8);
+                Logger.LOGG.LoggEvent("Export startad", 0, Logger.LoggExternalMsg);
 
                 StartExportButton.Enabled = false;
                 Exit_Button.Enabled = false;
@@ -1821,7 +1822,7 @@ namespace CustomerPanel
                 if (MappFileColumns(header))
                 {
                     // Anslut till databasen och öppna en ny anslutning för läsning av kund info               
-                    Logger.LOGG.LoggEvent("Ansluter till BRANELIA (" + ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_SELECTED_COMPANY_PATH") + ")", 0, 8);
+                    Logger.LOGG.LoggEvent("Ansluter till BRANELIA (" + ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_SELECTED_COMPANY_PATH") + ")", 0, Logger.LoggExternalMsg);
                     Adk.ADK_ERROR adk_error = Adk.AdkOpen(ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_PROGRAM_PATH"), ApplicationSettings.AppSettings.FILE.GetValue("BRANELIA_SELECTED_COMPANY_PATH"));
                     // Läsa vilket SPSC-program
                     int adk_size = 0;
@@ -1874,10 +1875,10 @@ namespace CustomerPanel
                                 {
                                     if (customers_not_exported == 0)
                                     {
-                                        Logger.LOGG.LoggEvent("Export misslyckad / Ej komplett", 0, 8);
+                                        Logger.LOGG.LoggEvent("Export misslyckad / Ej komplett", 0, Logger.LoggExternalMsg);
                                     }
                                     customers_not_exported++;
-                                    Logger.LOGG.LoggEvent("ERROR " + customers_not_exported + ": " + ErrorTranslator.Translate(adk_error2, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, 8);
+                                    Logger.LOGG.LoggEvent("ERROR " + customers_not_exported + ": " + ErrorTranslator.Translate(adk_error2, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, Logger.LoggExternalMsg);
                                 }
                             }
                             else
@@ -1892,7 +1893,7 @@ namespace CustomerPanel
                                 }
                                 else
                                 {
-                                    Logger.LOGG.LoggEvent(ErrorTranslator.Translate(adk_error, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, 8);
+                                    Logger.LOGG.LoggEvent(ErrorTranslator.Translate(adk_error, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, Logger.LoggExternalMsg);
                                     found_error = true;
                                     customers_not_exported++;
                                 }
@@ -1939,12 +1940,12 @@ namespace CustomerPanel
                     // This count includes the one failure counted when the walk ends on an
                     // unexpected code.
                     export_result_msg += customers_not_exported.ToString() + " st kunder gick ej att exportera\n";
-                    Logger.LOGG.LoggEvent(export_result_msg, 0, 8);                            
+                    Logger.LOGG.LoggEvent(export_result_msg, 0, Logger.LoggExternalMsg);                            
 
                     Cursor.Current = Cursors.Arrow;
                 }
 
-                Logger.LOGG.LoggEvent("Export avslutad", 0, 8);
+                Logger.LOGG.LoggEvent("Export avslutad", 0, Logger.LoggExternalMsg);
 
                 StartExportButton.Enabled = true;
                 Exit_Button.Enabled = true;            
