@@ -321,7 +321,7 @@ namespace CustomerPanel
                 customer_info.Name.ColumnIndex = FieldMappingList["CUSTOMER_NAME"];
             }
             // Short name is read only for variant 1.
-            if (FieldMappingList["CUSTOMER_SHORT_NAME"] != -1 && branelia_program == 1)
+            if (FieldMappingList["CUSTOMER_SHORT_NAME"] != -1 && branelia_program == Adk.ADKI_ADMIN2000)
             {
                 customer_info.ShortName.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_SHORT_NAME"]);
                 customer_info.ShortName.ColumnIndex = FieldMappingList["CUSTOMER_SHORT_NAME"];
@@ -454,7 +454,7 @@ namespace CustomerPanel
                 customer_info.Category.ColumnIndex = FieldMappingList["CUSTOMER_CATEGORY"];
             }
             // District and seller are read only for variants 1 and 2.
-            if (FieldMappingList["CUSTOMER_DISTRICT"] != -1 && (branelia_program == 1 || branelia_program == 2))
+            if (FieldMappingList["CUSTOMER_DISTRICT"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000))
             {
                 customer_info.District.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_DISTRICT"]);
                 customer_info.District.ColumnIndex = FieldMappingList["CUSTOMER_DISTRICT"];
@@ -463,7 +463,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_DISTRICT"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_SELLER"] != -1 && (branelia_program == 1 || branelia_program == 2))
+            if (FieldMappingList["CUSTOMER_SELLER"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000))
             {
                 customer_info.Seller.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_SELLER"]);
                 customer_info.Seller.ColumnIndex = FieldMappingList["CUSTOMER_SELLER"];
@@ -509,7 +509,7 @@ namespace CustomerPanel
             }
             // Currency, language, dispatcher, EAN location and the country codes are read only for
             // variants 1, 2 and 3.
-            if (FieldMappingList["CUSTOMER_CODE_OF_CURRENCY"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_CODE_OF_CURRENCY"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.CodeOfCurrency.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_CODE_OF_CURRENCY"]);
                 customer_info.CodeOfCurrency.ColumnIndex = FieldMappingList["CUSTOMER_CODE_OF_CURRENCY"];
@@ -518,7 +518,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_CODE_OF_CURRENCY"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_CODE_OF_LANGUAGE"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_CODE_OF_LANGUAGE"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.CodeOfLanguage.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_CODE_OF_LANGUAGE"]);
                 customer_info.CodeOfLanguage.ColumnIndex = FieldMappingList["CUSTOMER_CODE_OF_LANGUAGE"];
@@ -532,7 +532,7 @@ namespace CustomerPanel
                 customer_info.DiscountAgreement.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_DISCOUNT_AGREEMENT"]);
                 customer_info.DiscountAgreement.ColumnIndex = FieldMappingList["CUSTOMER_DISCOUNT_AGREEMENT"];
             }
-            if (FieldMappingList["CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS"] != -1 && branelia_program == 1)
+            if (FieldMappingList["CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS"] != -1 && branelia_program == Adk.ADKI_ADMIN2000)
             {
                 customer_info.NoteOfOutstandingOrders.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS"]);
                 customer_info.NoteOfOutstandingOrders.ColumnIndex = FieldMappingList["CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS"];
@@ -577,7 +577,7 @@ namespace CustomerPanel
                 customer_info.CreditLimit.ColumnIndex = FieldMappingList["CUSTOMER_CREDIT_LIMIT"];
             }
             // Sort order applies to variants 1, 2 and 4, but not to variant 3.
-            if (FieldMappingList["CUSTOMER_SORT_ORDER"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 4))
+            if (FieldMappingList["CUSTOMER_SORT_ORDER"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_FORENING))
             {
                 customer_info.SortOrder.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_SORT_ORDER"]);
                 customer_info.SortOrder.ColumnIndex = FieldMappingList["CUSTOMER_SORT_ORDER"];
@@ -591,7 +591,7 @@ namespace CustomerPanel
                 customer_info.VATNumber.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_VAT_NUMBER"]);
                 customer_info.VATNumber.ColumnIndex = FieldMappingList["CUSTOMER_VAT_NUMBER"];
             }
-            if (FieldMappingList["CUSTOMER_SUMMARY_INVOICE"] != -1 && branelia_program == 1)
+            if (FieldMappingList["CUSTOMER_SUMMARY_INVOICE"] != -1 && branelia_program == Adk.ADKI_ADMIN2000)
             {
                 customer_info.SummaryInvoice.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_SUMMARY_INVOICE"]);
                 customer_info.SummaryInvoice.ColumnIndex = FieldMappingList["CUSTOMER_SUMMARY_INVOICE"];
@@ -610,7 +610,7 @@ namespace CustomerPanel
                 customer_info.EMail.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_EMAIL"]);
                 customer_info.EMail.ColumnIndex = FieldMappingList["CUSTOMER_EMAIL"];
             }
-            if (FieldMappingList["CUSTOMER_DISPATCHER"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_DISPATCHER"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.Dispatcher.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_DISPATCHER"]);
                 customer_info.Dispatcher.ColumnIndex = FieldMappingList["CUSTOMER_DISPATCHER"];
@@ -619,7 +619,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_DISPATCHER"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_EANLOC"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_EANLOC"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.EANLoc.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_EANLOC"]);
                 customer_info.EANLoc.ColumnIndex = FieldMappingList["CUSTOMER_EANLOC"];
@@ -628,7 +628,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_EANLOC"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_DELIVERY_EANLOC"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_DELIVERY_EANLOC"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.DeliveryEANLoc.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_DELIVERY_EANLOC"]);
                 customer_info.DeliveryEANLoc.ColumnIndex = FieldMappingList["CUSTOMER_DELIVERY_EANLOC"];
@@ -637,7 +637,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_DELIVERY_EANLOC"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_CODE_OF_COUNTRY"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_CODE_OF_COUNTRY"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.CodeOfCountry.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_CODE_OF_COUNTRY"]);
                 customer_info.CodeOfCountry.ColumnIndex = FieldMappingList["CUSTOMER_CODE_OF_COUNTRY"];
@@ -646,7 +646,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_CODE_OF_COUNTRY"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_DELIVERY_CODE_OF_COUNTRY"] != -1 && (branelia_program == 1 || branelia_program == 2 || branelia_program == 3))
+            if (FieldMappingList["CUSTOMER_DELIVERY_CODE_OF_COUNTRY"] != -1 && (branelia_program == Adk.ADKI_ADMIN2000 || branelia_program == Adk.ADKI_ADMIN1000 || branelia_program == Adk.ADKI_ADMIN500))
             {
                 customer_info.DeliveryCodeOfCountry.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_DELIVERY_CODE_OF_COUNTRY"]);
                 customer_info.DeliveryCodeOfCountry.ColumnIndex = FieldMappingList["CUSTOMER_DELIVERY_CODE_OF_COUNTRY"];
@@ -657,7 +657,7 @@ namespace CustomerPanel
             }
             // First name and member are read only for variant 4, which is the reverse of most
             // other restricted fields.
-            if (FieldMappingList["CUSTOMER_FIRST_NAME"] != -1 && branelia_program == 4)
+            if (FieldMappingList["CUSTOMER_FIRST_NAME"] != -1 && branelia_program == Adk.ADKI_FORENING)
             {
                 customer_info.FirstName.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_FIRST_NAME"]);
                 customer_info.FirstName.ColumnIndex = FieldMappingList["CUSTOMER_FIRST_NAME"];
@@ -666,7 +666,7 @@ namespace CustomerPanel
             {
                 FieldMappingList["CUSTOMER_FIRST_NAME"] = -1;
             }
-            if (FieldMappingList["CUSTOMER_MEMBER"] != -1 && branelia_program == 4)
+            if (FieldMappingList["CUSTOMER_MEMBER"] != -1 && branelia_program == Adk.ADKI_FORENING)
             {
                 customer_info.Member.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_MEMBER"]);
                 customer_info.Member.ColumnIndex = FieldMappingList["CUSTOMER_MEMBER"];
@@ -686,7 +686,7 @@ namespace CustomerPanel
                 customer_info.DeliveryTelephone3.ColumnIndex = FieldMappingList["CUSTOMER_DELIVERY_TELEPHONE3"];
             }
             // Transfer of address to the order applies only to variant 1.
-            if (FieldMappingList["CUSTOMER_ADDRESS_TO_BOOKING"] != -1 && branelia_program == 1)
+            if (FieldMappingList["CUSTOMER_ADDRESS_TO_BOOKING"] != -1 && branelia_program == Adk.ADKI_ADMIN2000)
             {
                 customer_info.AddressToBooking.Value = FileParser.GetRowItem(FieldMappingList["CUSTOMER_ADDRESS_TO_BOOKING"]);
                 customer_info.AddressToBooking.ColumnIndex = FieldMappingList["CUSTOMER_ADDRESS_TO_BOOKING"];

@@ -218,7 +218,7 @@ namespace Base.BRANELIA
             }
         
             // ShortName
-            if ((error == false) && (branelia_program == 1) && (field_mapping_list["SUPPLIER_SHORT_NAME"] != -1))
+            if ((error == false) && (branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) && (field_mapping_list["SUPPLIER_SHORT_NAME"] != -1))
             {
                 err = AdkWrapper.Adk.AdkGetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_SHORT_NAME, out str);
                 if (err.lRc == 0)
@@ -458,9 +458,9 @@ namespace Base.BRANELIA
             }
 
             // CodeOfCurrency
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CODE_OF_CURRENCY"] != -1)
                 {
@@ -479,9 +479,9 @@ namespace Base.BRANELIA
             }
 
             // CodeOfLanguage
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CODE_OF_LANGUAGE"] != -1)
                 {
@@ -615,9 +615,9 @@ namespace Base.BRANELIA
             }
 
             // SortOrder
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 4)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_FORENING)))
             {
                 if (field_mapping_list["SUPPLIER_SORT_ORDER"] != -1)
                 {
@@ -669,9 +669,9 @@ namespace Base.BRANELIA
 
 
             // Landskod
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CODE_OF_COUNTRY"] != -1)
                 {
@@ -690,9 +690,9 @@ namespace Base.BRANELIA
             }
 
             // CodeOfCentralBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CODE_OF_CENTRAL_BANK"] != -1)
                 {
@@ -711,9 +711,9 @@ namespace Base.BRANELIA
             }
 
             // RecieverNumberOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_RECIEVER_NUMBER_OF_BANK"] != -1)
                 {
@@ -734,9 +734,9 @@ namespace Base.BRANELIA
             }
 
             // SwiftAddress
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_SWIFT_ADDRESS"] != -1)
                 {
@@ -755,9 +755,9 @@ namespace Base.BRANELIA
             }
 
             // CodeOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CODE_OF_BANK"] != -1)
                 {
@@ -776,9 +776,9 @@ namespace Base.BRANELIA
             }
 
             // NameOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_NAME_OF_BANK"] != -1)
                 {
@@ -797,9 +797,9 @@ namespace Base.BRANELIA
             }
 
             // AddressOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_ADDRESS_OF_BANK"] != -1)
                 {
@@ -818,9 +818,9 @@ namespace Base.BRANELIA
             }
 
             // ZipcodeOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_ZIPCODE_OF_BANK"] != -1)
                 {
@@ -839,9 +839,9 @@ namespace Base.BRANELIA
             }
 
             // CityOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CITY_OF_BANK"] != -1)
                 {
@@ -860,9 +860,9 @@ namespace Base.BRANELIA
             }
 
             // Utlandsbetalning
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_PAYMENT_ABROAD"] != -1)
                 {
@@ -883,9 +883,9 @@ namespace Base.BRANELIA
             }
 
             // CodeOfFeeForPaymentAbroad
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_BG_CODE_OF_FEE_FOR_PAYMENT_ABROAD"] != -1)
                 {
@@ -956,9 +956,9 @@ namespace Base.BRANELIA
             }
 
             // CurrencyAccount
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (field_mapping_list["SUPPLIER_CURRENCY_ACCOUNT"] != -1)
                 {
@@ -1039,7 +1039,7 @@ namespace Base.BRANELIA
                 }
             }
             // ShortName
-            if ((error == false) && (branelia_program == 1))
+            if ((error == false) && (branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000))
             {
                 if (ShortName.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_SHORT_NAME, ShortName.Value);
@@ -1204,9 +1204,9 @@ namespace Base.BRANELIA
                 }
             }
             // CodeOfCurrency
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CodeOfCurrency.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_CURRENCY, CodeOfCurrency.Value);
@@ -1217,9 +1217,9 @@ namespace Base.BRANELIA
                 }
             }
             // CodeOfLanguage
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CodeOfLanguage.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_LANGUAGE, CodeOfLanguage.Value);
@@ -1299,9 +1299,9 @@ namespace Base.BRANELIA
                 }
             }
             // SortOrder
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 4)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_FORENING)))
             {
                 if (SortOrder.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_SORT_ORDER, SortOrder.Value);
@@ -1334,9 +1334,9 @@ namespace Base.BRANELIA
                 }
             }
             // CodeOfCountry
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CodeOfCountry.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_COUNTRY_CODE, CodeOfCountry.Value);
@@ -1347,9 +1347,9 @@ namespace Base.BRANELIA
                 }
             }
             // CodeOfCentralBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CodeOfCentralBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_CENTRALBANKCODE, CodeOfCentralBank.Value);
@@ -1360,9 +1360,9 @@ namespace Base.BRANELIA
                 }
             }
             // RecieverNumberOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (RecieverNumberOfBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetDouble(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_RECEIVERNO, RecieverNumberOfBank.ValueAdkDouble);
@@ -1373,9 +1373,9 @@ namespace Base.BRANELIA
                 }
             }
             // SwiftAddress
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (SwiftAddress.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_BIC, SwiftAddress.Value);
@@ -1386,9 +1386,9 @@ namespace Base.BRANELIA
                 }
             }
             // CodeOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CodeOfBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_BANKCODE, CodeOfBank.Value);
@@ -1399,9 +1399,9 @@ namespace Base.BRANELIA
                 }
             }
             // NameOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (NameOfBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_BANKNAME, NameOfBank.Value);
@@ -1412,9 +1412,9 @@ namespace Base.BRANELIA
                 }
             }
             // AddressOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (AddressOfBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_BANKADDRESS, AddressOfBank.Value);
@@ -1425,9 +1425,9 @@ namespace Base.BRANELIA
                 }
             }
             // ZipcodeOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (ZipcodeOfBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_BANKZIP, ZipcodeOfBank.Value);
@@ -1438,9 +1438,9 @@ namespace Base.BRANELIA
                 }
             }
             // CityOfBank
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CityOfBank.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetStr(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_BANKCOUNTRY, CityOfBank.Value);
@@ -1451,9 +1451,9 @@ namespace Base.BRANELIA
                 }
             }
             // PaymentAbroad
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 // ValueAdkBool turns the stored text back into the kit's boolean form, which is
                 // read in as an int.
@@ -1466,9 +1466,9 @@ namespace Base.BRANELIA
                 }
             }
             // CodeOfFeeForPaymentAbroad
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CodeOfFeeForPaymentAbroad.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetDouble(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_BG_AVIFEECODEUTLAND, CodeOfFeeForPaymentAbroad.ValueAdkDouble);
@@ -1512,9 +1512,9 @@ namespace Base.BRANELIA
                 }
             }
             // CurrencyAccount
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (CurrencyAccount.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetBool(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_CURRENCY_ACCOUNT, CurrencyAccount.ValueAdkBool);
@@ -1525,9 +1525,9 @@ namespace Base.BRANELIA
                 }
             }
             // EUPaymentSEKEUR
-            if ((error == false) && ((branelia_program == 1) ||
-                                     (branelia_program == 2) ||
-                                     (branelia_program == 3)))
+            if ((error == false) && ((branelia_program == AdkWrapper.Adk.ADKI_ADMIN2000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN1000) ||
+                                     (branelia_program == AdkWrapper.Adk.ADKI_ADMIN500)))
             {
                 if (EUPaymentSEKEUR.IsSet)
                     adk_err = AdkWrapper.Adk.AdkSetBool(pData, AdkWrapper.Adk.ADK_ARG_SUPPLIER.ADK_SUPPLIER_EU_PAYMENT, EUPaymentSEKEUR.ValueAdkBool);
