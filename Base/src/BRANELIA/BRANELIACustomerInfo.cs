@@ -250,12 +250,9 @@ namespace Base.BRANELIA
             // for this one. It stays empty when every read succeeds.
             failed_field_name = "";
 
-            // The first two reads and the ones up to Category use fixed positions (0, 1, 2 ...).
-            // The later reads use ADK_ATRCUSTOMER members. Keep both forms pointing at the same
-            // attributes when reordering.
             if (!error && field_mapping_list["CUSTOMER_NUMBER"] != -1)
             {
-                error_info = Adk.AdkGetStr(pData, 0, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_NUMBER, out str_field_value);
                 if (error_info.lRc == 0)
                 {
 
@@ -277,7 +274,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_NAME"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 1, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_NAME, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Name.Value = str_field_value;
@@ -298,7 +295,7 @@ namespace Base.BRANELIA
             if (!error && branelia_program == (int)BRANELIAProgram.BRANELIAProgram_Multireg && field_mapping_list["CUSTOMER_SHORT_NAME"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 2, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_SHORT_NAME, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     ShortName.Value = str_field_value;
@@ -317,7 +314,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_MAILING_ADDRESS"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 3, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_MAILING_ADDRESS, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     MailingAddress.Value = str_field_value;
@@ -336,7 +333,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_MAILING_ADDRESS2"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 4, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_MAILING_ADDRESS2, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     MailingAddress2.Value = str_field_value;
@@ -355,7 +352,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_VISITING_ADDRESS"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 5, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_VISITING_ADDRESS, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     VisitingAdress.Value = str_field_value;
@@ -374,7 +371,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_ZIPCODE"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 6, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_ZIPCODE, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Zipcode.Value = str_field_value;
@@ -393,7 +390,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_CITY"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 7, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_CITY, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     City.Value = str_field_value;
@@ -412,7 +409,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_COUNTRY"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 8, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_COUNTRY, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Country.Value = str_field_value;
@@ -431,7 +428,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_TELEPHONE"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 9, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_TELEPHONE, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Telephone.Value = str_field_value;
@@ -450,7 +447,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_TELEPHONE2"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 10, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_TELEPHONE2, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Telephone2.Value = str_field_value;
@@ -469,7 +466,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_FAX"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 11, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_FAX, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Fax.Value = str_field_value;
@@ -489,7 +486,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_NAME"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 12, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_NAME, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryName.Value = str_field_value;
@@ -508,7 +505,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_MAILING_ADDRESS"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 13, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_MAILING_ADDRESS, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryMailingAddress.Value = str_field_value;
@@ -527,7 +524,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_MAILING_ADDRESS2"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 14, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_MAILING_ADDRESS2, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryMailingAddress2.Value = str_field_value;
@@ -546,7 +543,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_VISITING_ADDRESS"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 15, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_VISITING_ADDRESS, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryVisitingAddress.Value = str_field_value;
@@ -565,7 +562,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_ZIPCODE"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 16, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_ZIPCODE, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryZipcode.Value = str_field_value;
@@ -584,7 +581,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_CITY"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 17, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_CITY, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryCity.Value = str_field_value;
@@ -603,7 +600,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_COUNTRY"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 18, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_COUNTRY, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryCountry.Value = str_field_value;
@@ -622,7 +619,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_TELEPHONE"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 19, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_TELEPHONE, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryTelephone.Value = str_field_value;
@@ -641,7 +638,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_TELEPHONE2"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 20, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_TELEPHONE2, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryTelephone2.Value = str_field_value;
@@ -660,7 +657,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_DELIVERY_FAX"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 21, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_DELIVERY_FAX, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     DeliveryFax.Value = str_field_value;
@@ -679,7 +676,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_REFERENCE"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 22, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_REFERENCE, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Reference.Value = str_field_value;
@@ -698,7 +695,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_BGIRO"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 23, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_BGIRO, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     BGiro.Value = str_field_value;
@@ -717,7 +714,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_PGIRO"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 24, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_PGIRO, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     PGiro.Value = str_field_value;
@@ -736,7 +733,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_ORGANISATION_NUMBER"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 25, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_ORGANISATION_NUMBER, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     OrganisationNumber.Value = str_field_value;
@@ -755,7 +752,7 @@ namespace Base.BRANELIA
             if (!error && field_mapping_list["CUSTOMER_CATEGORY"] != -1)
             {
 
-                error_info = Adk.AdkGetStr(pData, 26, out str_field_value);
+                error_info = Adk.AdkGetStr(pData, (int)ADK_ATRCUSTOMER.ADK_CUS_CATEGORY, out str_field_value);
                 if (error_info.lRc == 0)
                 {
                     Category.Value = str_field_value;
