@@ -417,7 +417,7 @@ namespace ArticlePanel
                 for (int i = 0; i < PricelistIds.Count; i++)
                 {
                     // Stores the position of the price list in PricelistIds, not a file column.
-                    // These keys are never compared against -1 in the shown code.
+                    // These keys are never compared against -1.
                     FieldMappingList["ARTICLE_PRICE_LIST_" + PricelistIds[i]] = i;
                     
                     tmp_str = ArticleSettings.Settings.FILE.GetValue("ARTICLE_PRICE_" + PricelistIds[i]);
