@@ -307,87 +307,87 @@ namespace Base.UserInterface.Dialogs.Customer
 			
 			// Snapshot of the current headings, handed to every ReplaceValueIf call below together
 			// with the text used for fields that are not to be written.
-			string[] old_file_strings = new string[ColumnNamesListBox.Items.Count];
+			string[] column_names = new string[ColumnNamesListBox.Items.Count];
 			int k = 0;
 			while ( myEnumerator.MoveNext() )
 			{
 				CustomerSettings.Settings.FILE.AddColumnName(myEnumerator.Current.ToString());
-				old_file_strings[k] = myEnumerator.Current.ToString();
+				column_names[k] = myEnumerator.Current.ToString();
 				k ++;
 			}
 			
 			// Every mapping key must be listed here. A key left out of this sequence is not
 			// checked against the current headings when saving.
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_NUMBER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_NUMBER", ref column_names, false, "--- Skriv inte till detta fält ---");
 			
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_NAME", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SHORT_NAME", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_MAILING_ADDRESS", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_MAILING_ADDRESS2", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_VISITING_ADDRESS", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ZIPCODE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CITY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_COUNTRY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_TELEPHONE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_NAME", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SHORT_NAME", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_MAILING_ADDRESS", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_MAILING_ADDRESS2", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_VISITING_ADDRESS", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ZIPCODE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CITY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_COUNTRY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_TELEPHONE", ref column_names, false, "--- Skriv inte till detta fält ---");
 			
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_TELEPHONE2", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_FAX", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_NAME", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_MAILING_ADDRESS", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_MAILING_ADDRESS2", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_VISITING_ADDRESS", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_ZIPCODE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_CITY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_COUNTRY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_TELEPHONE2", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_FAX", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_NAME", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_MAILING_ADDRESS", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_MAILING_ADDRESS2", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_VISITING_ADDRESS", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_ZIPCODE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_CITY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_COUNTRY", ref column_names, false, "--- Skriv inte till detta fält ---");
 			
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_TELEPHONE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_TELEPHONE2", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_FAX", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REFERENCE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_BGIRO", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_PGIRO", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ORGANISATION_NUMBER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CATEGORY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISTRICT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SELLER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_TELEPHONE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_TELEPHONE2", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_FAX", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REFERENCE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_BGIRO", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_PGIRO", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ORGANISATION_NUMBER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CATEGORY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISTRICT", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SELLER", ref column_names, false, "--- Skriv inte till detta fält ---");
 			
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_TERMS_OF_DELIVERY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_TERMS_OF_PAYMENT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-            CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_WAY_OF_DELIVERY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-            CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REMINDER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DEMAND_FEE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_INTEREST_INVOICE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISPATCH_FEE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CARGO_FEE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_CURRENCY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_LANGUAGE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISCOUNT_AGREEMENT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_TERMS_OF_DELIVERY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_TERMS_OF_PAYMENT", ref column_names, false, "--- Skriv inte till detta fält ---");
+            CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_WAY_OF_DELIVERY", ref column_names, false, "--- Skriv inte till detta fält ---");
+            CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REMINDER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DEMAND_FEE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_INTEREST_INVOICE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISPATCH_FEE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CARGO_FEE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_CURRENCY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_LANGUAGE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISCOUNT_AGREEMENT", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_NOTE_OF_OUTSTANDING_ORDERS", ref column_names, false, "--- Skriv inte till detta fält ---");
 			
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EXPORT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_PRICE_LIST", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_INVOICE_DISCOUNT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ROW_DISCOUNT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REMARK1", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REMARK2", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CREDIT_LIMIT", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SORT_ORDER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_VAT_NUMBER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SUMMARY_INVOICE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EU_CUSTOMER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EMAIL", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DOCUMENT_PATH", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISPATCHER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EANLOC", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_EANLOC", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_COUNTRY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_CODE_OF_COUNTRY", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_FIRST_NAME", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_MEMBER", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_TELEPHONE3", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_TELEPHONE3", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ADDRESS_TO_BOOKING", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
-			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_BUILDSERVICE", ref old_file_strings, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EXPORT", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_PRICE_LIST", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_INVOICE_DISCOUNT", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ROW_DISCOUNT", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REMARK1", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_REMARK2", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CREDIT_LIMIT", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SORT_ORDER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_VAT_NUMBER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_SUMMARY_INVOICE", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EU_CUSTOMER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EMAIL", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DOCUMENT_PATH", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DISPATCHER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_EANLOC", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_EANLOC", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_CODE_OF_COUNTRY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_CODE_OF_COUNTRY", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_FIRST_NAME", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_MEMBER", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_TELEPHONE3", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_DELIVERY_TELEPHONE3", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_ADDRESS_TO_BOOKING", ref column_names, false, "--- Skriv inte till detta fält ---");
+			CustomerSettings.Settings.FILE.ReplaceValueIf("CUSTOMER_BUILDSERVICE", ref column_names, false, "--- Skriv inte till detta fält ---");
 			
 			// The divider is stored as a one-character string; LoadSettings reads it back with
 			// Convert.ToChar.
