@@ -1852,13 +1852,13 @@ namespace CustomerPanel
                         wr.WriteLine(header_string);
 
                         int customer_adk = Adk.AdkCreateData(Adk.ADK_DB_CUSTOMER);
-                        bool found_error = false;
+                        bool end_of_data = false;
                         bool progress_forward = true;
                         BRANELIACustomerInfo customer_to_export = new BRANELIACustomerInfo();
                         // The walk starts at the first record and continues with AdkNext. One
                         // structure is reused for every record and released after the loop.
                         adk_error = Adk.AdkFirst(customer_adk);
-                        while (found_error == false)
+                        while (end_of_data == false)
                         {
                             if (adk_error.lRc == 0)
                             {
@@ -1889,18 +1889,18 @@ namespace CustomerPanel
                                 // the walk.
                                 if (adk_error.lRc == Adk.ADKE_EOF || adk_error.lRc == Adk.ADKE_BOF) // 78 Om att den inte har några enda rader
                                 {
-                                    found_error = true;
+                                    end_of_data = true;
                                 }
                                 else
                                 {
                                     Logger.LOGG.LoggEvent(ErrorTranslator.Translate(adk_error, Adk.ADK_ERROR_TEXT_TYPE.ADK_ERROR_TEXT_LANGUAGE), 0, Logger.LoggExternalMsg);
-                                    found_error = true;
+                                    end_of_data = true;
                                     customers_not_exported++;
                                 }
                             }
 
                             // Gå till nästa kund
-                            if (found_error == false)
+                            if (end_of_data == false)
                             {
                                 adk_error = Adk.AdkNext(customer_adk);
                             }
