@@ -67,14 +67,24 @@ namespace RegisterAdmin.Tests
         public void ImportUpdatesTheArticleWithTheSameNumberAndAddsTheRest()
         {
             Import();
-            Settings("100;Stålskruv;1\n400;Spik;1\n", "Namn");
+            Settings("100;Stålskruv+mutter;1\n400;Spik;1\n", "Namn");
             Import();
 
-            Assert.Contains("1\t0=100\t1=Stålskruv", Data);
+            Assert.Contains("1\t0=100\t1=Stålskruv+mutter\n", Data);
             Assert.DoesNotContain("Skruv\n", Data);
             Assert.Contains("1\t0=400\t1=Spik", Data);
             Assert.Contains("1 st artiklar uppdaterades", Log);
             Assert.Contains("1 st artiklar skapades", Log);
+        }
+
+        [Fact]
+        public void ImportIntoACompanyWithoutPriceListsAddsTheArticles()
+        {
+            string company = Path.Combine(Dir, "Exempelforetag", "adkdata.txt");
+            File.WriteAllLines(company, File.ReadAllLines(company).Where(line => !line.StartsWith("26\t")));
+            Import();
+
+            Assert.Contains("1\t0=100\t1=Skruv", Data);
         }
 
         [Fact]

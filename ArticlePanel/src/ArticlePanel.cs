@@ -348,7 +348,8 @@ namespace ArticlePanel
                             return_result = false;
                         }
                     }
-                    else
+                    // A company without price lists gives ADK_S_NODATA here: no price list to map.
+                    else if (adk_data.lRc != Adk.ADK_S_NODATA)
                     {
                         Logger.LOGG.LoggEvent(error_msg, 0, Logger.LOGG_ERROR);
                         return_result = false;

@@ -99,9 +99,9 @@ namespace Base.Data.FileParser {
             try {
                 if(File.Exists(filename)) {
                     System.IO.FileStream fs = System.IO.File.Open(filename, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
-                    // The file is decoded as UTF-7; other encodings may show non-ASCII characters
-                    // wrongly.
-                    m_StreamReader = new StreamReader(fs, System.Text.Encoding.UTF7);
+                    // The file is decoded as ISO-8859-1 (8-bit text), unless a byte order mark
+                    // names another encoding; other encodings may show non-ASCII characters wrongly.
+                    m_StreamReader = new StreamReader(fs, System.Text.Encoding.GetEncoding("ISO-8859-1"));
                 
                     this.m_File_Is_Open = true;
                     return true;
